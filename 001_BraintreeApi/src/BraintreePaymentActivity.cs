@@ -212,6 +212,22 @@ namespace Braintree.Api
 #pragma warning restore 169
 
 		static IntPtr id_finalizeSelection_Lcom_braintreepayments_api_models_PaymentMethodNonce_;
+		[Register ("finalizeSelection", "(Lcom/braintreepayments/api/models/PaymentMethodNonce;)V", "GetFinalizeSelection_Lcom_braintreepayments_api_models_PaymentMethodNonce_Handler")]
+		public virtual unsafe void FinalizeSelection (global::Braintree.Api.Models.PaymentMethodNonce p0)
+		{
+			if (id_finalizeSelection_Lcom_braintreepayments_api_models_PaymentMethodNonce_ == IntPtr.Zero)
+				id_finalizeSelection_Lcom_braintreepayments_api_models_PaymentMethodNonce_ = JNIEnv.GetMethodID (class_ref, "finalizeSelection", "(Lcom/braintreepayments/api/models/PaymentMethodNonce;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_finalizeSelection_Lcom_braintreepayments_api_models_PaymentMethodNonce_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "finalizeSelection", "(Lcom/braintreepayments/api/models/PaymentMethodNonce;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_onCancel_I;
 #pragma warning disable 169
@@ -230,6 +246,22 @@ namespace Braintree.Api
 #pragma warning restore 169
 
 		static IntPtr id_onCancel_I;
+		[Register ("onCancel", "(I)V", "GetOnCancel_IHandler")]
+		public virtual unsafe void OnCancel (int p0)
+		{
+			if (id_onCancel_I == IntPtr.Zero)
+				id_onCancel_I = JNIEnv.GetMethodID (class_ref, "onCancel", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onCancel_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCancel", "(I)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_onError_Ljava_lang_Exception_;
 #pragma warning disable 169
@@ -249,6 +281,22 @@ namespace Braintree.Api
 #pragma warning restore 169
 
 		static IntPtr id_onError_Ljava_lang_Exception_;
+		[Register ("onError", "(Ljava/lang/Exception;)V", "GetOnError_Ljava_lang_Exception_Handler")]
+		public virtual unsafe void OnError (global::Java.Lang.Exception p0)
+		{
+			if (id_onError_Ljava_lang_Exception_ == IntPtr.Zero)
+				id_onError_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "onError", "(Ljava/lang/Exception;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onError_Ljava_lang_Exception_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onError", "(Ljava/lang/Exception;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_onPaymentMethodNonceCreated_Lcom_braintreepayments_api_models_PaymentMethodNonce_;
 #pragma warning disable 169
@@ -268,6 +316,22 @@ namespace Braintree.Api
 #pragma warning restore 169
 
 		static IntPtr id_onPaymentMethodNonceCreated_Lcom_braintreepayments_api_models_PaymentMethodNonce_;
+		[Register ("onPaymentMethodNonceCreated", "(Lcom/braintreepayments/api/models/PaymentMethodNonce;)V", "GetOnPaymentMethodNonceCreated_Lcom_braintreepayments_api_models_PaymentMethodNonce_Handler")]
+		public virtual unsafe void OnPaymentMethodNonceCreated (global::Braintree.Api.Models.PaymentMethodNonce p0)
+		{
+			if (id_onPaymentMethodNonceCreated_Lcom_braintreepayments_api_models_PaymentMethodNonce_ == IntPtr.Zero)
+				id_onPaymentMethodNonceCreated_Lcom_braintreepayments_api_models_PaymentMethodNonce_ = JNIEnv.GetMethodID (class_ref, "onPaymentMethodNonceCreated", "(Lcom/braintreepayments/api/models/PaymentMethodNonce;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onPaymentMethodNonceCreated_Lcom_braintreepayments_api_models_PaymentMethodNonce_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPaymentMethodNonceCreated", "(Lcom/braintreepayments/api/models/PaymentMethodNonce;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_onPaymentMethodNoncesUpdated_Ljava_util_List_;
 #pragma warning disable 169
@@ -289,6 +353,24 @@ namespace Braintree.Api
 #pragma warning restore 169
 
 		static IntPtr id_onPaymentMethodNoncesUpdated_Ljava_util_List_;
+		[Register ("onPaymentMethodNoncesUpdated", "(Ljava/util/List;)V", "GetOnPaymentMethodNoncesUpdated_Ljava_util_List_Handler")]
+		public virtual unsafe void OnPaymentMethodNoncesUpdated (global::System.Collections.Generic.IList<global::Braintree.Api.Models.PaymentMethodNonce> p0)
+		{
+			if (id_onPaymentMethodNoncesUpdated_Ljava_util_List_ == IntPtr.Zero)
+				id_onPaymentMethodNoncesUpdated_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "onPaymentMethodNoncesUpdated", "(Ljava/util/List;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Braintree.Api.Models.PaymentMethodNonce>.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onPaymentMethodNoncesUpdated_Ljava_util_List_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPaymentMethodNoncesUpdated", "(Ljava/util/List;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_showAddPaymentMethodView;
 #pragma warning disable 169

@@ -96,6 +96,21 @@ namespace Braintree.Api.Dropin.Utils {
 #pragma warning restore 0169
 		
 		static IntPtr id_getBezierCoordinateY_F;
+		[global::Android.Runtime.Register("getBezierCoordinateY", "(F)F", "GetGetBezierCoordinateY_FHandler")]
+		public virtual float GetBezierCoordinateY(float p0) {
+			if ((id_getBezierCoordinateY_F == IntPtr.Zero)) {
+				id_getBezierCoordinateY_F = JNIEnv.GetMethodID(class_ref, "getBezierCoordinateY", "(F)F");
+			}
+			try {
+				if ((this.GetType() == this.ThresholdType)) {
+					return JNIEnv.CallFloatMethod(this.Handle, id_getBezierCoordinateY_F, new JValue(p0));
+				}
+				else {
+					return JNIEnv.CallNonvirtualFloatMethod(this.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "getBezierCoordinateY", "(F)F"), new JValue(p0));
+				}
+			} finally {
+			}
+		}
 		
 		static Delegate cb_getInterpolation_F;
 #pragma warning disable 0169
@@ -117,5 +132,20 @@ namespace Braintree.Api.Dropin.Utils {
 #pragma warning restore 0169
 		
 		static IntPtr id_getInterpolation_F;
+		[global::Android.Runtime.Register("getInterpolation", "(F)F", "GetGetInterpolation_FHandler")]
+		public virtual float GetInterpolation(float p0) {
+			if ((id_getInterpolation_F == IntPtr.Zero)) {
+				id_getInterpolation_F = JNIEnv.GetMethodID(class_ref, "getInterpolation", "(F)F");
+			}
+			try {
+				if ((this.GetType() == this.ThresholdType)) {
+					return JNIEnv.CallFloatMethod(this.Handle, id_getInterpolation_F, new JValue(p0));
+				}
+				else {
+					return JNIEnv.CallNonvirtualFloatMethod(this.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "getInterpolation", "(F)F"), new JValue(p0));
+				}
+			} finally {
+			}
+		}
 	}
 }

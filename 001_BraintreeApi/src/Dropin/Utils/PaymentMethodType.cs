@@ -267,7 +267,35 @@ namespace Braintree.Api.Dropin.Utils {
 		/// Cached method IDs for the static enum methods; zero means it has not been looked up yet.
 		/// </summary>
 		static IntPtr id_forType_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.braintreepayments.api.dropin.utils']/class[@name='PaymentMethodType']/method[@name='forType' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[global::Android.Runtime.Register("forType", "(Ljava/lang/String;)Lcom/braintreepayments/api/dropin/utils/PaymentMethodType;", "")]
+		public static global::Braintree.Api.Dropin.Utils.PaymentMethodType ForType(string p0) {
+			if ((id_forType_Ljava_lang_String_ == IntPtr.Zero)) {
+				id_forType_Ljava_lang_String_ = JNIEnv.GetStaticMethodID(class_ref, "forType", "(Ljava/lang/String;)Lcom/braintreepayments/api/dropin/utils/PaymentMethodType;");
+			}
+			IntPtr native_p0 = JNIEnv.NewString(p0);
+			try {
+				return global::Java.Lang.Object.GetObject<global::Braintree.Api.Dropin.Utils.PaymentMethodType>(JNIEnv.CallStaticObjectMethod(class_ref, id_forType_Ljava_lang_String_, new JValue(native_p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef(native_p0);
+			}
+		}
+		
 		static IntPtr id_valueOf_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.braintreepayments.api.dropin.utils']/class[@name='PaymentMethodType']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[global::Android.Runtime.Register("valueOf", "(Ljava/lang/String;)Lcom/braintreepayments/api/dropin/utils/PaymentMethodType;", "")]
+		public static global::Braintree.Api.Dropin.Utils.PaymentMethodType ValueOf(string p0) {
+			if ((id_valueOf_Ljava_lang_String_ == IntPtr.Zero)) {
+				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID(class_ref, "valueOf", "(Ljava/lang/String;)Lcom/braintreepayments/api/dropin/utils/PaymentMethodType;");
+			}
+			IntPtr native_p0 = JNIEnv.NewString(p0);
+			try {
+				return global::Java.Lang.Object.GetObject<global::Braintree.Api.Dropin.Utils.PaymentMethodType>(JNIEnv.CallStaticObjectMethod(class_ref, id_valueOf_Ljava_lang_String_, new JValue(native_p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef(native_p0);
+			}
+		}
+		
 		static IntPtr id_values;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.braintreepayments.api.dropin.utils']/class[@name='PaymentMethodType']/method[@name='values' and count(parameter)=0]"
 		[global::Android.Runtime.Register("values", "()[Lcom/braintreepayments/api/dropin/utils/PaymentMethodType;", "")]

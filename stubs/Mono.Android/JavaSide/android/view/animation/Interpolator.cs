@@ -1,0 +1,7 @@
+namespace android.view.animation
+{
+	public interface Interpolator
+	{
+		float getInterpolation (float input);
+	}
+}
