@@ -434,6 +434,21 @@ namespace Com.Galrinix
 #pragma warning restore 0169
 
 		static IntPtr id_enableLogOutput_Z;
+		[Register ("enableLogOutput", "(Z)V", "GetEnableLogOutput_ZHandler")]
+		public virtual void EnableLogOutput (bool p0)
+		{
+			if (id_enableLogOutput_Z == IntPtr.Zero)
+				id_enableLogOutput_Z = JNIEnv.GetMethodID (class_ref, "enableLogOutput", "(Z)V");
+			try {
+				JValue[] __args = new JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_enableLogOutput_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "enableLogOutput", "(Z)V"), __args);
+			} finally {
+			}
+		}
 		static Delegate cb_getBoolean_Ljava_lang_String_Z;
 #pragma warning disable 0169
 		static Delegate GetGetBoolean_Ljava_lang_String_ZHandler ()
@@ -458,6 +473,24 @@ namespace Com.Galrinix
 #pragma warning restore 0169
 
 		static IntPtr id_getBoolean_Ljava_lang_String_Z;
+		[Register ("getBoolean", "(Ljava/lang/String;Z)Z", "GetGetBoolean_Ljava_lang_String_ZHandler")]
+		public virtual bool GetBoolean (string p0, bool p1)
+		{
+			if (id_getBoolean_Ljava_lang_String_Z == IntPtr.Zero)
+				id_getBoolean_Ljava_lang_String_Z = JNIEnv.GetMethodID (class_ref, "getBoolean", "(Ljava/lang/String;Z)Z");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue[] __args = new JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_getBoolean_Ljava_lang_String_Z, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBoolean", "(Ljava/lang/String;Z)Z"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 		static Delegate cb_getInt_Ljava_lang_String_I;
 #pragma warning disable 0169
 		static Delegate GetGetInt_Ljava_lang_String_IHandler ()
@@ -480,6 +513,24 @@ namespace Com.Galrinix
 #pragma warning restore 0169
 
 		static IntPtr id_getInt_Ljava_lang_String_I;
+		[Register ("getInt", "(Ljava/lang/String;I)I", "GetGetInt_Ljava_lang_String_IHandler")]
+		public virtual int GetInt (string p0, int p1)
+		{
+			if (id_getInt_Ljava_lang_String_I == IntPtr.Zero)
+				id_getInt_Ljava_lang_String_I = JNIEnv.GetMethodID (class_ref, "getInt", "(Ljava/lang/String;I)I");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue[] __args = new JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod  (Handle, id_getInt_Ljava_lang_String_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getInt", "(Ljava/lang/String;I)I"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 		static Delegate cb_getReferrer_Landroid_content_Context_;
 #pragma warning disable 0169
 		static Delegate GetGetReferrer_Landroid_content_Context_Handler ()
@@ -502,6 +553,21 @@ namespace Com.Galrinix
 #pragma warning restore 0169
 
 		static IntPtr id_getReferrer_Landroid_content_Context_;
+		[Register ("getReferrer", "(Landroid/content/Context;)Ljava/lang/String;", "GetGetReferrer_Landroid_content_Context_Handler")]
+		public virtual string GetReferrer (global::Android.Content.Context p0)
+		{
+			if (id_getReferrer_Landroid_content_Context_ == IntPtr.Zero)
+				id_getReferrer_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "getReferrer", "(Landroid/content/Context;)Ljava/lang/String;");
+			try {
+				JValue[] __args = new JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getReferrer_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getReferrer", "(Landroid/content/Context;)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		static Delegate cb_getString_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetGetString_Ljava_lang_String_Handler ()
@@ -523,6 +589,23 @@ namespace Com.Galrinix
 #pragma warning restore 0169
 
 		static IntPtr id_getString_Ljava_lang_String_;
+		[Register ("getString", "(Ljava/lang/String;)Ljava/lang/String;", "GetGetString_Ljava_lang_String_Handler")]
+		public virtual string GetString (string p0)
+		{
+			if (id_getString_Ljava_lang_String_ == IntPtr.Zero)
+				id_getString_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getString", "(Ljava/lang/String;)Ljava/lang/String;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue[] __args = new JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getString_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getString", "(Ljava/lang/String;)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 		static Delegate cb_getStringArray_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetGetStringArray_Ljava_lang_String_Handler ()
@@ -544,6 +627,23 @@ namespace Com.Galrinix
 #pragma warning restore 0169
 
 		static IntPtr id_getStringArray_Ljava_lang_String_;
+		[Register ("getStringArray", "(Ljava/lang/String;)[Ljava/lang/String;", "GetGetStringArray_Ljava_lang_String_Handler")]
+		public virtual string[] GetStringArray (string p0)
+		{
+			if (id_getStringArray_Ljava_lang_String_ == IntPtr.Zero)
+				id_getStringArray_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getStringArray", "(Ljava/lang/String;)[Ljava/lang/String;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue[] __args = new JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (((object) this).GetType () == ThresholdType)
+					return (string[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod  (Handle, id_getStringArray_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef, typeof (string));
+				else
+					return (string[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getStringArray", "(Ljava/lang/String;)[Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef, typeof (string));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 		static Delegate cb_loadProperties_Landroid_content_Context_;
 #pragma warning disable 0169
 		static Delegate GetLoadProperties_Landroid_content_Context_Handler ()
@@ -565,6 +665,21 @@ namespace Com.Galrinix
 #pragma warning restore 0169
 
 		static IntPtr id_loadProperties_Landroid_content_Context_;
+		[Register ("loadProperties", "(Landroid/content/Context;)V", "GetLoadProperties_Landroid_content_Context_Handler")]
+		public virtual void LoadProperties (global::Android.Content.Context p0)
+		{
+			if (id_loadProperties_Landroid_content_Context_ == IntPtr.Zero)
+				id_loadProperties_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "loadProperties", "(Landroid/content/Context;)V");
+			try {
+				JValue[] __args = new JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_loadProperties_Landroid_content_Context_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadProperties", "(Landroid/content/Context;)V"), __args);
+			} finally {
+			}
+		}
 		static Delegate cb_saveProperties_Landroid_content_Context_;
 #pragma warning disable 0169
 		static Delegate GetSaveProperties_Landroid_content_Context_Handler ()
@@ -586,6 +701,21 @@ namespace Com.Galrinix
 #pragma warning restore 0169
 
 		static IntPtr id_saveProperties_Landroid_content_Context_;
+		[Register ("saveProperties", "(Landroid/content/Context;)V", "GetSaveProperties_Landroid_content_Context_Handler")]
+		public virtual void SaveProperties (global::Android.Content.Context p0)
+		{
+			if (id_saveProperties_Landroid_content_Context_ == IntPtr.Zero)
+				id_saveProperties_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "saveProperties", "(Landroid/content/Context;)V");
+			try {
+				JValue[] __args = new JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_saveProperties_Landroid_content_Context_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "saveProperties", "(Landroid/content/Context;)V"), __args);
+			} finally {
+			}
+		}
 		static Delegate cb_set_Ljava_lang_String_Z;
 #pragma warning disable 0169
 		static Delegate GetSet_Ljava_lang_String_ZHandler ()
@@ -608,6 +738,24 @@ namespace Com.Galrinix
 #pragma warning restore 0169
 
 		static IntPtr id_set_Ljava_lang_String_Z;
+		[Register ("set", "(Ljava/lang/String;Z)V", "GetSet_Ljava_lang_String_ZHandler")]
+		public virtual void Set (string p0, bool p1)
+		{
+			if (id_set_Ljava_lang_String_Z == IntPtr.Zero)
+				id_set_Ljava_lang_String_Z = JNIEnv.GetMethodID (class_ref, "set", "(Ljava/lang/String;Z)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue[] __args = new JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_set_Ljava_lang_String_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "set", "(Ljava/lang/String;Z)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 		static Delegate cb_set_Ljava_lang_String_I;
 #pragma warning disable 0169
 		static Delegate GetSet_Ljava_lang_String_IHandler ()
@@ -626,6 +774,24 @@ namespace Com.Galrinix
 #pragma warning restore 0169
 
 		static IntPtr id_set_Ljava_lang_String_I;
+		[Register ("set", "(Ljava/lang/String;I)V", "GetSet_Ljava_lang_String_IHandler")]
+		public virtual void Set (string p0, int p1)
+		{
+			if (id_set_Ljava_lang_String_I == IntPtr.Zero)
+				id_set_Ljava_lang_String_I = JNIEnv.GetMethodID (class_ref, "set", "(Ljava/lang/String;I)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue[] __args = new JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_set_Ljava_lang_String_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "set", "(Ljava/lang/String;I)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 		static Delegate cb_set_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSet_Ljava_lang_String_Ljava_lang_String_Handler ()
@@ -645,6 +811,26 @@ namespace Com.Galrinix
 #pragma warning restore 0169
 
 		static IntPtr id_set_Ljava_lang_String_Ljava_lang_String_;
+		[Register ("set", "(Ljava/lang/String;Ljava/lang/String;)V", "GetSet_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual void Set (string p0, string p1)
+		{
+			if (id_set_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_set_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "set", "(Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue[] __args = new JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_set_Ljava_lang_String_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "set", "(Ljava/lang/String;Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 		static Delegate cb_set_Ljava_lang_String_arrayLjava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSet_Ljava_lang_String_arrayLjava_lang_String_Handler ()
@@ -670,6 +856,29 @@ namespace Com.Galrinix
 #pragma warning restore 0169
 
 		static IntPtr id_set_Ljava_lang_String_arrayLjava_lang_String_;
+		[Register ("set", "(Ljava/lang/String;[Ljava/lang/String;)V", "GetSet_Ljava_lang_String_arrayLjava_lang_String_Handler")]
+		public virtual void Set (string p0, string[] p1)
+		{
+			if (id_set_Ljava_lang_String_arrayLjava_lang_String_ == IntPtr.Zero)
+				id_set_Ljava_lang_String_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "set", "(Ljava/lang/String;[Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewArray (p1);
+			try {
+				JValue[] __args = new JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_set_Ljava_lang_String_arrayLjava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "set", "(Ljava/lang/String;[Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				if (p1 != null) {
+					JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
+		}
 		static Delegate cb_setCustomData_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetCustomData_Ljava_lang_String_Handler ()
@@ -688,6 +897,23 @@ namespace Com.Galrinix
 #pragma warning restore 0169
 
 		static IntPtr id_setCustomData_Ljava_lang_String_;
+		[Register ("setCustomData", "(Ljava/lang/String;)V", "GetSetCustomData_Ljava_lang_String_Handler")]
+		public virtual void SetCustomData (string p0)
+		{
+			if (id_setCustomData_Ljava_lang_String_ == IntPtr.Zero)
+				id_setCustomData_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setCustomData", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue[] __args = new JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setCustomData_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCustomData", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 		static Delegate cb_setFirstLaunchCalled;
 #pragma warning disable 0169
 		static Delegate GetSetFirstLaunchCalledHandler ()
@@ -780,6 +1006,23 @@ namespace Com.Galrinix
 #pragma warning restore 0169
 
 		static IntPtr id_setReferrer_Ljava_lang_String_;
+		[Register ("setReferrer", "(Ljava/lang/String;)V", "GetSetReferrer_Ljava_lang_String_Handler")]
+		public virtual void SetReferrer (string p0)
+		{
+			if (id_setReferrer_Ljava_lang_String_ == IntPtr.Zero)
+				id_setReferrer_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setReferrer", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue[] __args = new JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setReferrer_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setReferrer", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 		static Delegate cb_setUserEmails_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetUserEmails_Ljava_lang_String_Handler ()
@@ -798,6 +1041,23 @@ namespace Com.Galrinix
 #pragma warning restore 0169
 
 		static IntPtr id_setUserEmails_Ljava_lang_String_;
+		[Register ("setUserEmails", "(Ljava/lang/String;)V", "GetSetUserEmails_Ljava_lang_String_Handler")]
+		public virtual void SetUserEmails (string p0)
+		{
+			if (id_setUserEmails_Ljava_lang_String_ == IntPtr.Zero)
+				id_setUserEmails_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setUserEmails", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue[] __args = new JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setUserEmails_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUserEmails", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		/// <summary>
 		/// <para>Defines the cryptographic scheme of customer emails.
@@ -898,6 +1158,20 @@ namespace Com.Galrinix
 			}
 
 			static IntPtr id_valueOf_Ljava_lang_String_;
+			[Register ("valueOf", "(Ljava/lang/String;)Lcom/galrinix/GalriNixProperties$EmailsCryptType;", "")]
+			public static global::Com.Galrinix.GalriNixProperties.EmailsCryptType ValueOf (string p0)
+			{
+				if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
+					id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/galrinix/GalriNixProperties$EmailsCryptType;");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				try {
+					JValue[] __args = new JValue [1];
+					__args [0] = new JValue (native_p0);
+					return global::Java.Lang.Object.GetObject<global::Com.Galrinix.GalriNixProperties.EmailsCryptType> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
 			static IntPtr id_values;
 			[Register ("values", "()[Lcom/galrinix/GalriNixProperties$EmailsCryptType;", "")]
 			public static global::Com.Galrinix.GalriNixProperties.EmailsCryptType[] Values ()

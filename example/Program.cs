@@ -1,0 +1,9 @@
+// The host's part: starts the runtime, then drives each part as an app on a device would.
+static class Program
+{
+	static void Main ()
+	{
+		Android.Runtime.JNIEnv.Initialize ();
+		GalriNixDemo.Run ();
+	}
+}
