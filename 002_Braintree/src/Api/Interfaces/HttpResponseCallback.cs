@@ -15,4 +15,104 @@ namespace Braintree.Api.Interfaces
 		[Register ("success", "(Ljava/lang/String;)V", "GetSuccess_Ljava_lang_String_Handler:Braintree.Api.Interfaces.IHttpResponseCallbackInvoker, Braintree.Api.Droid")]
 		void Success (string p0);
 	}
+
+	[global::Android.Runtime.Register ("com/braintreepayments/api/interfaces/HttpResponseCallback", DoNotGenerateAcw=true)]
+	internal partial class IHttpResponseCallbackInvoker : global::Java.Lang.Object, global::Braintree.Api.Interfaces.IHttpResponseCallback {
+
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/braintreepayments/api/interfaces/HttpResponseCallback");
+		IntPtr class_ref;
+
+		public static global::Braintree.Api.Interfaces.IHttpResponseCallback GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Braintree.Api.Interfaces.IHttpResponseCallback> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.braintreepayments.api.interfaces.HttpResponseCallback"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IHttpResponseCallbackInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (IHttpResponseCallbackInvoker); }
+		}
+
+		static Delegate cb_failure_Ljava_lang_Exception_;
+#pragma warning disable 0169
+		static Delegate GetFailure_Ljava_lang_Exception_Handler ()
+		{
+			if (cb_failure_Ljava_lang_Exception_ == null)
+				cb_failure_Ljava_lang_Exception_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_Failure_Ljava_lang_Exception_);
+			return cb_failure_Ljava_lang_Exception_;
+		}
+
+		static void n_Failure_Ljava_lang_Exception_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Braintree.Api.Interfaces.IHttpResponseCallback __this = global::Java.Lang.Object.GetObject<global::Braintree.Api.Interfaces.IHttpResponseCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.Exception p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Exception> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.Failure (p0);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_failure_Ljava_lang_Exception_;
+		public unsafe void Failure (global::Java.Lang.Exception p0)
+		{
+			if (id_failure_Ljava_lang_Exception_ == IntPtr.Zero)
+				id_failure_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "failure", "(Ljava/lang/Exception;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_failure_Ljava_lang_Exception_, __args);
+		}
+
+		static Delegate cb_success_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetSuccess_Ljava_lang_String_Handler ()
+		{
+			if (cb_success_Ljava_lang_String_ == null)
+				cb_success_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_Success_Ljava_lang_String_);
+			return cb_success_Ljava_lang_String_;
+		}
+
+		static void n_Success_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Braintree.Api.Interfaces.IHttpResponseCallback __this = global::Java.Lang.Object.GetObject<global::Braintree.Api.Interfaces.IHttpResponseCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.Success (p0);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_success_Ljava_lang_String_;
+		public unsafe void Success (string p0)
+		{
+			if (id_success_Ljava_lang_String_ == IntPtr.Zero)
+				id_success_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "success", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (native_p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_success_Ljava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+
+	}
 }

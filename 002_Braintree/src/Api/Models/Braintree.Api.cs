@@ -214,6 +214,26 @@ namespace Braintree.Api.Models {
 		/// Cached method ID slot for cardNumber(String). It starts as zero.
 		/// </summary>
 		static IntPtr id_cardNumber_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.braintreepayments.api.models']/class[@name='CardBuilder']/method[@name='cardNumber' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("cardNumber", "(Ljava/lang/String;)Lcom/braintreepayments/api/models/CardBuilder;", "GetCardNumber_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Braintree.Api.Models.CardBuilder CardNumber (string p0)
+		{
+			if (id_cardNumber_Ljava_lang_String_ == IntPtr.Zero)
+				id_cardNumber_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "cardNumber", "(Ljava/lang/String;)Lcom/braintreepayments/api/models/CardBuilder;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				global::Braintree.Api.Models.CardBuilder __ret;
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Braintree.Api.Models.CardBuilder> (JNIEnv.CallObjectMethod  (Handle, id_cardNumber_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Braintree.Api.Models.CardBuilder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "cardNumber", "(Ljava/lang/String;)Lcom/braintreepayments/api/models/CardBuilder;"), __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_countryName_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -234,6 +254,26 @@ namespace Braintree.Api.Models {
 #pragma warning restore 0169
 
 		static IntPtr id_countryName_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.braintreepayments.api.models']/class[@name='CardBuilder']/method[@name='countryName' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("countryName", "(Ljava/lang/String;)Lcom/braintreepayments/api/models/CardBuilder;", "GetCountryName_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Braintree.Api.Models.CardBuilder CountryName (string p0)
+		{
+			if (id_countryName_Ljava_lang_String_ == IntPtr.Zero)
+				id_countryName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "countryName", "(Ljava/lang/String;)Lcom/braintreepayments/api/models/CardBuilder;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				global::Braintree.Api.Models.CardBuilder __ret;
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Braintree.Api.Models.CardBuilder> (JNIEnv.CallObjectMethod  (Handle, id_countryName_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Braintree.Api.Models.CardBuilder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "countryName", "(Ljava/lang/String;)Lcom/braintreepayments/api/models/CardBuilder;"), __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_cvv_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -254,6 +294,26 @@ namespace Braintree.Api.Models {
 #pragma warning restore 0169
 
 		static IntPtr id_cvv_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.braintreepayments.api.models']/class[@name='CardBuilder']/method[@name='cvv' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("cvv", "(Ljava/lang/String;)Lcom/braintreepayments/api/models/CardBuilder;", "GetCvv_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Braintree.Api.Models.CardBuilder Cvv (string p0)
+		{
+			if (id_cvv_Ljava_lang_String_ == IntPtr.Zero)
+				id_cvv_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "cvv", "(Ljava/lang/String;)Lcom/braintreepayments/api/models/CardBuilder;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				global::Braintree.Api.Models.CardBuilder __ret;
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Braintree.Api.Models.CardBuilder> (JNIEnv.CallObjectMethod  (Handle, id_cvv_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Braintree.Api.Models.CardBuilder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "cvv", "(Ljava/lang/String;)Lcom/braintreepayments/api/models/CardBuilder;"), __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_expirationDate_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -274,6 +334,26 @@ namespace Braintree.Api.Models {
 #pragma warning restore 0169
 
 		static IntPtr id_expirationDate_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.braintreepayments.api.models']/class[@name='CardBuilder']/method[@name='expirationDate' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("expirationDate", "(Ljava/lang/String;)Lcom/braintreepayments/api/models/CardBuilder;", "GetExpirationDate_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Braintree.Api.Models.CardBuilder ExpirationDate (string p0)
+		{
+			if (id_expirationDate_Ljava_lang_String_ == IntPtr.Zero)
+				id_expirationDate_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "expirationDate", "(Ljava/lang/String;)Lcom/braintreepayments/api/models/CardBuilder;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				global::Braintree.Api.Models.CardBuilder __ret;
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Braintree.Api.Models.CardBuilder> (JNIEnv.CallObjectMethod  (Handle, id_expirationDate_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Braintree.Api.Models.CardBuilder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "expirationDate", "(Ljava/lang/String;)Lcom/braintreepayments/api/models/CardBuilder;"), __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_expirationMonth_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -294,6 +374,26 @@ namespace Braintree.Api.Models {
 #pragma warning restore 0169
 
 		static IntPtr id_expirationMonth_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.braintreepayments.api.models']/class[@name='CardBuilder']/method[@name='expirationMonth' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("expirationMonth", "(Ljava/lang/String;)Lcom/braintreepayments/api/models/CardBuilder;", "GetExpirationMonth_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Braintree.Api.Models.CardBuilder ExpirationMonth (string p0)
+		{
+			if (id_expirationMonth_Ljava_lang_String_ == IntPtr.Zero)
+				id_expirationMonth_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "expirationMonth", "(Ljava/lang/String;)Lcom/braintreepayments/api/models/CardBuilder;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				global::Braintree.Api.Models.CardBuilder __ret;
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Braintree.Api.Models.CardBuilder> (JNIEnv.CallObjectMethod  (Handle, id_expirationMonth_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Braintree.Api.Models.CardBuilder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "expirationMonth", "(Ljava/lang/String;)Lcom/braintreepayments/api/models/CardBuilder;"), __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_expirationYear_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -314,6 +414,26 @@ namespace Braintree.Api.Models {
 #pragma warning restore 0169
 
 		static IntPtr id_expirationYear_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.braintreepayments.api.models']/class[@name='CardBuilder']/method[@name='expirationYear' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("expirationYear", "(Ljava/lang/String;)Lcom/braintreepayments/api/models/CardBuilder;", "GetExpirationYear_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Braintree.Api.Models.CardBuilder ExpirationYear (string p0)
+		{
+			if (id_expirationYear_Ljava_lang_String_ == IntPtr.Zero)
+				id_expirationYear_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "expirationYear", "(Ljava/lang/String;)Lcom/braintreepayments/api/models/CardBuilder;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				global::Braintree.Api.Models.CardBuilder __ret;
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Braintree.Api.Models.CardBuilder> (JNIEnv.CallObjectMethod  (Handle, id_expirationYear_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Braintree.Api.Models.CardBuilder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "expirationYear", "(Ljava/lang/String;)Lcom/braintreepayments/api/models/CardBuilder;"), __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_firstName_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -334,6 +454,26 @@ namespace Braintree.Api.Models {
 #pragma warning restore 0169
 
 		static IntPtr id_firstName_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.braintreepayments.api.models']/class[@name='CardBuilder']/method[@name='firstName' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("firstName", "(Ljava/lang/String;)Lcom/braintreepayments/api/models/CardBuilder;", "GetFirstName_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Braintree.Api.Models.CardBuilder FirstName (string p0)
+		{
+			if (id_firstName_Ljava_lang_String_ == IntPtr.Zero)
+				id_firstName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "firstName", "(Ljava/lang/String;)Lcom/braintreepayments/api/models/CardBuilder;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				global::Braintree.Api.Models.CardBuilder __ret;
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Braintree.Api.Models.CardBuilder> (JNIEnv.CallObjectMethod  (Handle, id_firstName_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Braintree.Api.Models.CardBuilder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "firstName", "(Ljava/lang/String;)Lcom/braintreepayments/api/models/CardBuilder;"), __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_lastName_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -354,6 +494,26 @@ namespace Braintree.Api.Models {
 #pragma warning restore 0169
 
 		static IntPtr id_lastName_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.braintreepayments.api.models']/class[@name='CardBuilder']/method[@name='lastName' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("lastName", "(Ljava/lang/String;)Lcom/braintreepayments/api/models/CardBuilder;", "GetLastName_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Braintree.Api.Models.CardBuilder LastName (string p0)
+		{
+			if (id_lastName_Ljava_lang_String_ == IntPtr.Zero)
+				id_lastName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "lastName", "(Ljava/lang/String;)Lcom/braintreepayments/api/models/CardBuilder;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				global::Braintree.Api.Models.CardBuilder __ret;
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Braintree.Api.Models.CardBuilder> (JNIEnv.CallObjectMethod  (Handle, id_lastName_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Braintree.Api.Models.CardBuilder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "lastName", "(Ljava/lang/String;)Lcom/braintreepayments/api/models/CardBuilder;"), __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_locality_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -374,6 +534,26 @@ namespace Braintree.Api.Models {
 #pragma warning restore 0169
 
 		static IntPtr id_locality_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.braintreepayments.api.models']/class[@name='CardBuilder']/method[@name='locality' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("locality", "(Ljava/lang/String;)Lcom/braintreepayments/api/models/CardBuilder;", "GetLocality_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Braintree.Api.Models.CardBuilder Locality (string p0)
+		{
+			if (id_locality_Ljava_lang_String_ == IntPtr.Zero)
+				id_locality_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "locality", "(Ljava/lang/String;)Lcom/braintreepayments/api/models/CardBuilder;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				global::Braintree.Api.Models.CardBuilder __ret;
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Braintree.Api.Models.CardBuilder> (JNIEnv.CallObjectMethod  (Handle, id_locality_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Braintree.Api.Models.CardBuilder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "locality", "(Ljava/lang/String;)Lcom/braintreepayments/api/models/CardBuilder;"), __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_postalCode_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -394,6 +574,26 @@ namespace Braintree.Api.Models {
 #pragma warning restore 0169
 
 		static IntPtr id_postalCode_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.braintreepayments.api.models']/class[@name='CardBuilder']/method[@name='postalCode' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("postalCode", "(Ljava/lang/String;)Lcom/braintreepayments/api/models/CardBuilder;", "GetPostalCode_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Braintree.Api.Models.CardBuilder PostalCode (string p0)
+		{
+			if (id_postalCode_Ljava_lang_String_ == IntPtr.Zero)
+				id_postalCode_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "postalCode", "(Ljava/lang/String;)Lcom/braintreepayments/api/models/CardBuilder;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				global::Braintree.Api.Models.CardBuilder __ret;
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Braintree.Api.Models.CardBuilder> (JNIEnv.CallObjectMethod  (Handle, id_postalCode_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Braintree.Api.Models.CardBuilder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "postalCode", "(Ljava/lang/String;)Lcom/braintreepayments/api/models/CardBuilder;"), __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_region_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -414,6 +614,26 @@ namespace Braintree.Api.Models {
 #pragma warning restore 0169
 
 		static IntPtr id_region_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.braintreepayments.api.models']/class[@name='CardBuilder']/method[@name='region' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("region", "(Ljava/lang/String;)Lcom/braintreepayments/api/models/CardBuilder;", "GetRegion_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Braintree.Api.Models.CardBuilder Region (string p0)
+		{
+			if (id_region_Ljava_lang_String_ == IntPtr.Zero)
+				id_region_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "region", "(Ljava/lang/String;)Lcom/braintreepayments/api/models/CardBuilder;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				global::Braintree.Api.Models.CardBuilder __ret;
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Braintree.Api.Models.CardBuilder> (JNIEnv.CallObjectMethod  (Handle, id_region_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Braintree.Api.Models.CardBuilder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "region", "(Ljava/lang/String;)Lcom/braintreepayments/api/models/CardBuilder;"), __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_streetAddress_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -434,6 +654,26 @@ namespace Braintree.Api.Models {
 #pragma warning restore 0169
 
 		static IntPtr id_streetAddress_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.braintreepayments.api.models']/class[@name='CardBuilder']/method[@name='streetAddress' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("streetAddress", "(Ljava/lang/String;)Lcom/braintreepayments/api/models/CardBuilder;", "GetStreetAddress_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Braintree.Api.Models.CardBuilder StreetAddress (string p0)
+		{
+			if (id_streetAddress_Ljava_lang_String_ == IntPtr.Zero)
+				id_streetAddress_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "streetAddress", "(Ljava/lang/String;)Lcom/braintreepayments/api/models/CardBuilder;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				global::Braintree.Api.Models.CardBuilder __ret;
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Braintree.Api.Models.CardBuilder> (JNIEnv.CallObjectMethod  (Handle, id_streetAddress_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Braintree.Api.Models.CardBuilder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "streetAddress", "(Ljava/lang/String;)Lcom/braintreepayments/api/models/CardBuilder;"), __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 	}
 }

@@ -1,0 +1,54 @@
+using System;
+using Android.Runtime;
+
+namespace Braintree.Api.Interfaces
+{
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.braintreepayments.api.interfaces']/interface[@name='BraintreeListener']"
+	[Register ("com/braintreepayments/api/interfaces/BraintreeListener", "", "Braintree.Api.Interfaces.IBraintreeListenerInvoker")]
+	public interface IBraintreeListener : IJavaObject {
+	}
+
+	[global::Android.Runtime.Register ("com/braintreepayments/api/interfaces/BraintreeListener", DoNotGenerateAcw=true)]
+	internal partial class IBraintreeListenerInvoker : global::Java.Lang.Object, global::Braintree.Api.Interfaces.IBraintreeListener {
+
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/braintreepayments/api/interfaces/BraintreeListener");
+		IntPtr class_ref;
+
+		public static global::Braintree.Api.Interfaces.IBraintreeListener GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Braintree.Api.Interfaces.IBraintreeListener> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.braintreepayments.api.interfaces.BraintreeListener"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IBraintreeListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (IBraintreeListenerInvoker); }
+		}
+
+	}
+}

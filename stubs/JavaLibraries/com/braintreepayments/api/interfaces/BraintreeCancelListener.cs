@@ -1,0 +1,7 @@
+namespace com.braintreepayments.api.interfaces
+{
+	public interface BraintreeCancelListener : BraintreeListener
+	{
+		void onCancel (int requestCode);
+	}
+}

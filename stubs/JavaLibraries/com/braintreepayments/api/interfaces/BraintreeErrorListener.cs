@@ -1,0 +1,7 @@
+namespace com.braintreepayments.api.interfaces
+{
+	public interface BraintreeErrorListener : BraintreeListener
+	{
+		void onError (java.lang.Exception error);
+	}
+}

@@ -1,0 +1,6 @@
+namespace com.braintreepayments.api.interfaces
+{
+	public interface BraintreeListener
+	{
+	}
+}

@@ -1,0 +1,7 @@
+namespace com.braintreepayments.api.interfaces
+{
+	public interface BraintreeResponseListener
+	{
+		void onResponse (object response);
+	}
+}

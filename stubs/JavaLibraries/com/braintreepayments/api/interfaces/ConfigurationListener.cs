@@ -1,0 +1,7 @@
+namespace com.braintreepayments.api.interfaces
+{
+	public interface ConfigurationListener : BraintreeListener
+	{
+		void onConfigurationFetched (com.braintreepayments.api.models.Configuration configuration);
+	}
+}

@@ -1,0 +1,7 @@
+namespace com.braintreepayments.api.interfaces
+{
+	public interface PaymentMethodNonceCreatedListener : BraintreeListener
+	{
+		void onPaymentMethodNonceCreated (com.braintreepayments.api.models.PaymentMethodNonce paymentMethodNonce);
+	}
+}

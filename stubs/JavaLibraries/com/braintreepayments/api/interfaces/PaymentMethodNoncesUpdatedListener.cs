@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace com.braintreepayments.api.interfaces
+{
+	public interface PaymentMethodNoncesUpdatedListener : BraintreeListener
+	{
+		void onPaymentMethodNoncesUpdated (IList<object> paymentMethodNonces);
+	}
+}

@@ -1,0 +1,8 @@
+namespace com.braintreepayments.api.interfaces
+{
+	public interface QueuedCallback
+	{
+		bool shouldRun ();
+		void run ();
+	}
+}

@@ -1,0 +1,18 @@
+using System.Text.Json.Nodes;
+
+namespace com.braintreepayments.api.models
+{
+	// The "analytics" part of a configuration; analytics are on when it names a url.
+	public sealed partial class AnalyticsConfiguration
+	{
+		string url;
+
+		internal static AnalyticsConfiguration fromJson (JsonObject json)
+		{
+			return new AnalyticsConfiguration { url = JsonReader.OptString (json, "url", null) };
+		}
+
+		public string getUrl () => url;
+		public bool isEnabled () => !string.IsNullOrEmpty (url);
+	}
+}
