@@ -119,14 +119,6 @@ namespace Braintree.Api {
 			static IntPtr id_maskedWalletDetailsTextAppearance;
 			static IntPtr id_uiCompass;
 			static IntPtr id_uiMapToolbar;
-			static IntPtr uiRotateGestures_jfieldId;
-			static IntPtr uiScrollGestures_jfieldId;
-			static IntPtr uiTiltGestures_jfieldId;
-			static IntPtr uiZoomControls_jfieldId;
-			static IntPtr uiZoomGestures_jfieldId;
-			static IntPtr useViewLifecycle_jfieldId;
-			static IntPtr windowTransitionStyle_jfieldId;
-			static IntPtr zOrderOnTop_jfieldId;
 
 			internal static global::System.IntPtr java_class_handle;
 			/// <summary>
@@ -137,6 +129,20 @@ namespace Braintree.Api {
 
 			internal Attr (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 			{}
+
+			internal static global::System.IntPtr class_ref {
+				get {
+					return JNIEnv.FindClass ("com/braintreepayments/api/R$attr", ref java_class_handle);
+				}
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return typeof (ResourceIds.Attr); }
+			}
 
 			[Register (".ctor", "()V", "")]
 			public Attr () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)

@@ -553,37 +553,6 @@ namespace Braintree.Api
 			/// These hold cached field ids, one per styleable member. Each stays IntPtr.Zero until
 			/// its member is first looked up.
 			/// </summary>
-			static IntPtr CustomWalletTheme_windowTransitionStyle_jfieldId;
-			static IntPtr LoadingImageView_jfieldId;
-			static IntPtr LoadingImageView_circleCrop_jfieldId;
-			static IntPtr LoadingImageView_imageAspectRatio_jfieldId;
-			static IntPtr LoadingImageView_imageAspectRatioAdjust_jfieldId;
-			static IntPtr MapAttrs_jfieldId;
-			static IntPtr MapAttrs_ambientEnabled_jfieldId;
-			static IntPtr MapAttrs_cameraBearing_jfieldId;
-			static IntPtr MapAttrs_cameraTargetLat_jfieldId;
-			static IntPtr MapAttrs_cameraTargetLng_jfieldId;
-			static IntPtr MapAttrs_cameraTilt_jfieldId;
-			static IntPtr MapAttrs_cameraZoom_jfieldId;
-			static IntPtr MapAttrs_liteMode_jfieldId;
-			static IntPtr MapAttrs_mapType_jfieldId;
-			static IntPtr MapAttrs_uiCompass_jfieldId;
-			static IntPtr MapAttrs_uiMapToolbar_jfieldId;
-			static IntPtr MapAttrs_uiRotateGestures_jfieldId;
-			static IntPtr MapAttrs_uiScrollGestures_jfieldId;
-			static IntPtr MapAttrs_uiTiltGestures_jfieldId;
-			static IntPtr MapAttrs_uiZoomControls_jfieldId;
-			static IntPtr MapAttrs_uiZoomGestures_jfieldId;
-			static IntPtr MapAttrs_useViewLifecycle_jfieldId;
-			static IntPtr MapAttrs_zOrderOnTop_jfieldId;
-			static IntPtr WalletFragmentOptions_jfieldId;
-			static IntPtr WalletFragmentOptions_appTheme_jfieldId;
-			static IntPtr WalletFragmentOptions_environment_jfieldId;
-			static IntPtr WalletFragmentOptions_fragmentMode_jfieldId;
-			static IntPtr WalletFragmentOptions_fragmentStyle_jfieldId;
-			static IntPtr WalletFragmentStyle_jfieldId;
-			static IntPtr WalletFragmentStyle_buyButtonAppearance_jfieldId;
-			static IntPtr WalletFragmentStyle_buyButtonHeight_jfieldId;
 			static IntPtr WalletFragmentStyle_buyButtonText_jfieldId;
 			static IntPtr WalletFragmentStyle_buyButtonWidth_jfieldId;
 			static IntPtr WalletFragmentStyle_maskedWalletDetailsBackground_jfieldId;

@@ -5,8 +5,20 @@ namespace Braintree.Api
 {
 	public sealed partial class R : Java.Lang.Object
 	{
+		[global::Android.Runtime.RegisterAttribute ("com/braintreepayments/api/R$attr", DoNotGenerateAcw=true)]
 		public sealed partial class Attr : Java.Lang.Object
 		{
+			internal static IntPtr java_class_handle;
+
+			static IntPtr uiRotateGestures_jfieldId;
+			static IntPtr uiScrollGestures_jfieldId;
+			static IntPtr uiTiltGestures_jfieldId;
+			static IntPtr uiZoomControls_jfieldId;
+			static IntPtr uiZoomGestures_jfieldId;
+			static IntPtr useViewLifecycle_jfieldId;
+			static IntPtr windowTransitionStyle_jfieldId;
+			static IntPtr zOrderOnTop_jfieldId;
+
 			internal static IntPtr class_ref {
 				get {
 					return JNIEnv.FindClass ("com/braintreepayments/api/R$attr", ref java_class_handle);

@@ -2,11 +2,9 @@ namespace Braintree.Device_Collector
 {
 	
 	
-	[global::Android.Runtime.RegisterAttribute ("com/devicecollector/R", DoNotGenerateAcw=true)]
 	public sealed partial class ResourceIds : global::Java.Lang.Object
 	{
 		
-		[global::Android.Runtime.RegisterAttribute ("com/devicecollector/R$attr", DoNotGenerateAcw=true)]
 		public sealed partial class Attr : global::Java.Lang.Object
 		{
 			

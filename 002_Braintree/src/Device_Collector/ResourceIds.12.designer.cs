@@ -4,10 +4,8 @@ using System;
 
 namespace Braintree.Device_Collector
 {
-	[global::Android.Runtime.Register ("com/devicecollector/R", DoNotGenerateAcw = true)]
 	public sealed partial class ResourceIds : global::Java.Lang.Object
 	{
-		[global::Android.Runtime.Register ("com/devicecollector/R$style", DoNotGenerateAcw = true)]
 		public sealed partial class Style : global::Java.Lang.Object
 		{
 			[global::Android.Runtime.Register ("TextAppearance_AppCompat_Large_Inverse")]

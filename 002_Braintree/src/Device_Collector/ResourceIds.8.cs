@@ -1,10 +1,8 @@
 namespace Braintree.Device_Collector
 {
-    [global::Android.Runtime.RegisterAttribute("com/devicecollector/R", DoNotGenerateAcw=true)]
     public sealed partial class ResourceIds : global::Java.Lang.Object
     {
 
-        [global::Android.Runtime.RegisterAttribute("com/devicecollector/R$style", DoNotGenerateAcw=true)]
         public sealed partial class Style : global::Java.Lang.Object
         {
             /// <summary>

@@ -240,7 +240,6 @@ namespace Braintree.Device_Collector
 			static IntPtr Theme_AppCompat_DialogWhenLarge_jfieldId;
 			static IntPtr Theme_AppCompat_Dialog_Alert_jfieldId;
 			static IntPtr Theme_AppCompat_Dialog_MinWidth_jfieldId;
-			static IntPtr Theme_AppCompat_Light_jfieldId;
 			static IntPtr Theme_AppCompat_Light_DarkActionBar_jfieldId;
 			static IntPtr Theme_AppCompat_Light_Dialog_jfieldId;
 			static IntPtr Theme_AppCompat_Light_DialogWhenLarge_jfieldId;

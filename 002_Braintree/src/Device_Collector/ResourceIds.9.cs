@@ -3,10 +3,8 @@ using Android.Runtime;
 
 namespace Braintree.Device_Collector
 {
-	[global::Android.Runtime.RegisterAttribute ("com/devicecollector/R", DoNotGenerateAcw=true)]
 	public sealed partial class ResourceIds : Java.Lang.Object
 	{
-		[global::Android.Runtime.RegisterAttribute ("com/devicecollector/R$style", DoNotGenerateAcw=true)]
 		public sealed partial class Style : Java.Lang.Object
 		{
 			/// <summary>

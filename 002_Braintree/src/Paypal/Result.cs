@@ -103,6 +103,19 @@ namespace Braintree.Paypal
 		}
 
 		static IntPtr id_writeToParcel_Landroid_os_Parcel_I;
+		[Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "")]
+		public unsafe void WriteToParcel (global::Android.OS.Parcel p0, [global::Android.Runtime.GeneratedEnum] global::Android.OS.ParcelableWriteFlags p1)
+		{
+			if (id_writeToParcel_Landroid_os_Parcel_I == IntPtr.Zero)
+				id_writeToParcel_Landroid_os_Parcel_I = JNIEnv.GetMethodID (class_ref, "writeToParcel", "(Landroid/os/Parcel;I)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue ((int) p1);
+				JNIEnv.CallVoidMethod  (Handle, id_writeToParcel_Landroid_os_Parcel_I, __args);
+			} finally {
+			}
+		}
 
 	}
 
