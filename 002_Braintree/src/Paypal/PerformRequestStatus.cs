@@ -70,8 +70,6 @@ namespace Braintree.Paypal
 					if (id_ctor_ZLcom_paypal_android_sdk_onetouch_core_RequestTarget_Ljava_lang_String_ == IntPtr.Zero)
 						id_ctor_ZLcom_paypal_android_sdk_onetouch_core_RequestTarget_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "<init>", __id);
 						SetHandle (JNIEnv.NewObject (class_ref, id_ctor_ZLcom_paypal_android_sdk_onetouch_core_RequestTarget_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-					// Only the exact-type path registers the new instance for reflection here.
-					TryNotifyReflectionRegistration (this);
 				}
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p2);
