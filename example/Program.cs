@@ -6,5 +6,6 @@ static class Program
 		Android.Runtime.JNIEnv.Initialize ();
 		GalriNixDemo.Run ();
 		BraintreeResourceDemo.Run ();
+		BraintreeModelDemo.Run ();
 	}
 }
