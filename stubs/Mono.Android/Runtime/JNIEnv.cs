@@ -202,7 +202,12 @@ namespace Android.Runtime
 		public static IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, params JValue [] constructorParameters)
 		{
 			var jclass = FindClass (jniClassName);
-			return NewObject (jclass, GetMethodID (jclass, "<init>", jniCtorSignature), constructorParameters);
+			Jvm.creating++;
+			try {
+				return NewObject (jclass, GetMethodID (jclass, "<init>", jniCtorSignature), constructorParameters);
+			} finally {
+				Jvm.creating--;
+			}
 		}
 
 		public static IntPtr StartCtor (Type type, string name, string jniCtorSignature, params JValue [] constructorParameters)
