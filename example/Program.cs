@@ -5,5 +5,7 @@ static class Program
 	{
 		Android.Runtime.JNIEnv.Initialize ();
 		GalriNixDemo.Run ();
+		BraintreeResourceDemo.Run ();
+		BraintreeModelDemo.Run ();
 	}
 }
