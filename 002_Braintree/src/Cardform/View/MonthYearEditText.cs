@@ -26,6 +26,63 @@ namespace Braintree.Cardform.View
         {
         }
 
+        [Register(".ctor", "(Landroid/content/Context;)V", "")]
+        public MonthYearEditText(Android.Content.Context p0) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+            if (Handle != IntPtr.Zero)
+                return;
+
+            if (GetType() != typeof(MonthYearEditText))
+            {
+                SetHandle(JNIEnv.StartCreateInstance(GetType(), "(Landroid/content/Context;)V", new JValue(p0)), JniHandleOwnership.TransferLocalRef);
+                JNIEnv.FinishCreateInstance(Handle, "(Landroid/content/Context;)V", new JValue(p0));
+                return;
+            }
+
+            if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+                id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID(class_ref, "<init>", "(Landroid/content/Context;)V");
+            SetHandle(JNIEnv.StartCreateInstance(class_ref, id_ctor_Landroid_content_Context_, new JValue(p0)), JniHandleOwnership.TransferLocalRef);
+            JNIEnv.FinishCreateInstance(Handle, class_ref, id_ctor_Landroid_content_Context_, new JValue(p0));
+        }
+
+        [Register(".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
+        public MonthYearEditText(Android.Content.Context p0, Android.Util.IAttributeSet p1) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+            if (Handle != IntPtr.Zero)
+                return;
+
+            if (GetType() != typeof(MonthYearEditText))
+            {
+                SetHandle(JNIEnv.StartCreateInstance(GetType(), "(Landroid/content/Context;Landroid/util/AttributeSet;)V", new JValue(p0), new JValue(p1)), JniHandleOwnership.TransferLocalRef);
+                JNIEnv.FinishCreateInstance(Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;)V", new JValue(p0), new JValue(p1));
+                return;
+            }
+
+            if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ == IntPtr.Zero)
+                id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ = JNIEnv.GetMethodID(class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;)V");
+            SetHandle(JNIEnv.StartCreateInstance(class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, new JValue(p0), new JValue(p1)), JniHandleOwnership.TransferLocalRef);
+            JNIEnv.FinishCreateInstance(Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, new JValue(p0), new JValue(p1));
+        }
+
+        [Register(".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", "")]
+        public MonthYearEditText(Android.Content.Context p0, Android.Util.IAttributeSet p1, int p2) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+            if (Handle != IntPtr.Zero)
+                return;
+
+            if (GetType() != typeof(MonthYearEditText))
+            {
+                SetHandle(JNIEnv.StartCreateInstance(GetType(), "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", new JValue(p0), new JValue(p1), new JValue(p2)), JniHandleOwnership.TransferLocalRef);
+                JNIEnv.FinishCreateInstance(Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", new JValue(p0), new JValue(p1), new JValue(p2));
+                return;
+            }
+
+            if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I == IntPtr.Zero)
+                id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I = JNIEnv.GetMethodID(class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;I)V");
+            SetHandle(JNIEnv.StartCreateInstance(class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I, new JValue(p0), new JValue(p1), new JValue(p2)), JniHandleOwnership.TransferLocalRef);
+            JNIEnv.FinishCreateInstance(Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I, new JValue(p0), new JValue(p1), new JValue(p2));
+        }
+
         internal static new IntPtr class_ref
         {
             get { return JNIEnv.FindClass("com/braintreepayments/cardform/view/MonthYearEditText", ref java_class_handle); }
@@ -124,6 +181,17 @@ namespace Braintree.Cardform.View
             __this.AfterTextChanged(p0);
         }
 
+        [Register("afterTextChanged", "(Landroid/text/Editable;)V", "GetAfterTextChanged_Landroid_text_Editable_Handler")]
+        public virtual void AfterTextChanged(IEditable p0)
+        {
+            if (id_afterTextChanged_Landroid_text_Editable_ == IntPtr.Zero)
+                id_afterTextChanged_Landroid_text_Editable_ = JNIEnv.GetMethodID(class_ref, "afterTextChanged", "(Landroid/text/Editable;)V");
+            if (GetType() == ThresholdType)
+                JNIEnv.CallVoidMethod(Handle, id_afterTextChanged_Landroid_text_Editable_, new JValue(p0));
+            else
+                JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "afterTextChanged", "(Landroid/text/Editable;)V"), new JValue(p0));
+        }
+
         private static Delegate GetBeforeTextChanged_Ljava_lang_CharSequence_IIIHandler()
         {
             if (cb_beforeTextChanged_Ljava_lang_CharSequence_III == null)
@@ -136,6 +204,17 @@ namespace Braintree.Cardform.View
             MonthYearEditText __this = Java.Lang.Object.GetObject<MonthYearEditText>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             ICharSequence p0 = Java.Lang.Object.GetObject<ICharSequence>(native_p0, JniHandleOwnership.DoNotTransfer);
             __this.BeforeTextChanged(p0, p1, p2, p3);
+        }
+
+        [Register("beforeTextChanged", "(Ljava/lang/CharSequence;III)V", "GetBeforeTextChanged_Ljava_lang_CharSequence_IIIHandler")]
+        public virtual void BeforeTextChanged(ICharSequence p0, int p1, int p2, int p3)
+        {
+            if (id_beforeTextChanged_Ljava_lang_CharSequence_III == IntPtr.Zero)
+                id_beforeTextChanged_Ljava_lang_CharSequence_III = JNIEnv.GetMethodID(class_ref, "beforeTextChanged", "(Ljava/lang/CharSequence;III)V");
+            if (GetType() == ThresholdType)
+                JNIEnv.CallVoidMethod(Handle, id_beforeTextChanged_Ljava_lang_CharSequence_III, new JValue(p0), new JValue(p1), new JValue(p2), new JValue(p3));
+            else
+                JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "beforeTextChanged", "(Ljava/lang/CharSequence;III)V"), new JValue(p0), new JValue(p1), new JValue(p2), new JValue(p3));
         }
 
         /// <summary>

@@ -88,6 +88,17 @@ namespace Braintree.Cardform.View
             __this.Draw(p0, p1, p2, p3, p4, p5, p6, p7, p8);
         }
 
+        [Register("draw", "(Landroid/graphics/Canvas;Ljava/lang/CharSequence;IIFIIILandroid/graphics/Paint;)V", "GetDraw_Landroid_graphics_Canvas_Ljava_lang_CharSequence_IIFIIILandroid_graphics_Paint_Handler")]
+        public override void Draw(Canvas p0, ICharSequence p1, int p2, int p3, float p4, int p5, int p6, int p7, Paint p8)
+        {
+            if (id_draw_Landroid_graphics_Canvas_Ljava_lang_CharSequence_IIFIIILandroid_graphics_Paint_ == IntPtr.Zero)
+                id_draw_Landroid_graphics_Canvas_Ljava_lang_CharSequence_IIFIIILandroid_graphics_Paint_ = JNIEnv.GetMethodID(class_ref, "draw", "(Landroid/graphics/Canvas;Ljava/lang/CharSequence;IIFIIILandroid/graphics/Paint;)V");
+            if (GetType() == ThresholdType)
+                JNIEnv.CallVoidMethod(Handle, id_draw_Landroid_graphics_Canvas_Ljava_lang_CharSequence_IIFIIILandroid_graphics_Paint_, new JValue(p0), new JValue(p1), new JValue(p2), new JValue(p3), new JValue(p4), new JValue(p5), new JValue(p6), new JValue(p7), new JValue(p8));
+            else
+                JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "draw", "(Landroid/graphics/Canvas;Ljava/lang/CharSequence;IIFIIILandroid/graphics/Paint;)V"), new JValue(p0), new JValue(p1), new JValue(p2), new JValue(p3), new JValue(p4), new JValue(p5), new JValue(p6), new JValue(p7), new JValue(p8));
+        }
+
         private static Delegate GetGetSize_Landroid_graphics_Paint_Ljava_lang_CharSequence_IILandroid_graphics_Paint_FontMetricsInt_Handler()
         {
             if (cb_getSize_Landroid_graphics_Paint_Ljava_lang_CharSequence_IILandroid_graphics_Paint_FontMetricsInt_ == null)
@@ -108,6 +119,16 @@ namespace Braintree.Cardform.View
             Paint.FontMetricsInt p4 = Java.Lang.Object.GetObject<Paint.FontMetricsInt>(native_p4, JniHandleOwnership.DoNotTransfer);
             int result = __this.GetSize(p0, p1, p2, p3, p4);
             return result;
+        }
+
+        [Register("getSize", "(Landroid/graphics/Paint;Ljava/lang/CharSequence;IILandroid/graphics/Paint$FontMetricsInt;)I", "GetGetSize_Landroid_graphics_Paint_Ljava_lang_CharSequence_IILandroid_graphics_Paint_FontMetricsInt_Handler")]
+        public override int GetSize(Paint p0, ICharSequence p1, int p2, int p3, Paint.FontMetricsInt p4)
+        {
+            if (id_getSize_Landroid_graphics_Paint_Ljava_lang_CharSequence_IILandroid_graphics_Paint_FontMetricsInt_ == IntPtr.Zero)
+                id_getSize_Landroid_graphics_Paint_Ljava_lang_CharSequence_IILandroid_graphics_Paint_FontMetricsInt_ = JNIEnv.GetMethodID(class_ref, "getSize", "(Landroid/graphics/Paint;Ljava/lang/CharSequence;IILandroid/graphics/Paint$FontMetricsInt;)I");
+            if (GetType() == ThresholdType)
+                return JNIEnv.CallIntMethod(Handle, id_getSize_Landroid_graphics_Paint_Ljava_lang_CharSequence_IILandroid_graphics_Paint_FontMetricsInt_, new JValue(p0), new JValue(p1), new JValue(p2), new JValue(p3), new JValue(p4));
+            return JNIEnv.CallNonvirtualIntMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getSize", "(Landroid/graphics/Paint;Ljava/lang/CharSequence;IILandroid/graphics/Paint$FontMetricsInt;)I"), new JValue(p0), new JValue(p1), new JValue(p2), new JValue(p3), new JValue(p4));
         }
     }
 }

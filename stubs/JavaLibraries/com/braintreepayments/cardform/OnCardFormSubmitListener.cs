@@ -1,0 +1,7 @@
+namespace com.braintreepayments.cardform
+{
+	public interface OnCardFormSubmitListener
+	{
+		void onCardFormSubmit ();
+	}
+}
