@@ -46,6 +46,7 @@ namespace Android.Runtime
 			{ typeof (Dictionary<object, object>), "java/util/HashMap" },
 			{ typeof (ISet<object>), "java/util/Set" },
 			{ typeof (HashSet<object>), "java/util/HashSet" },
+			{ typeof (IEnumerable<char>), "java/lang/CharSequence" },
 		};
 		static readonly Dictionary<string, Type> byName = builtin.ToDictionary (p => p.Value, p => p.Key);
 		static readonly Dictionary<Type, string> boxes = new Dictionary<Type, string> {
