@@ -86,6 +86,37 @@ public class BraintreeCardFormTests
 		Assert.Same (field, listener.Focused);
 	}
 
+	[Fact]
+	public void CvvHintWaitsForTheCardTypeUnlessAlwaysShown ()
+	{
+		var cvv = new CvvEditText (new Context ());
+		Assert.Null (cvv.Hint);
+		cvv.SetAlwaysDisplayHint (true);
+		Assert.Equal ("CVV", cvv.Hint);
+	}
+
+	[Fact]
+	public void AnAppsFieldSeesEveryEditItsBaseMakes ()
+	{
+		var expiry = new WatchedExpiry (new Context ());
+		Type (expiry, "9");
+		Assert.Equal (new [] { "9", "09" }, expiry.Seen);
+		Assert.Equal ("09", expiry.Month);
+	}
+
+	class WatchedExpiry : MonthYearEditText
+	{
+		public readonly System.Collections.Generic.List<string> Seen = new System.Collections.Generic.List<string> ();
+
+		public WatchedExpiry (Context context) : base (context) {}
+
+		public override void AfterTextChanged (Android.Text.IEditable text)
+		{
+			Seen.Add (text.ToString ());
+			base.AfterTextChanged (text);
+		}
+	}
+
 	class FocusListener : Java.Lang.Object, IOnCardFormFieldFocusedListener
 	{
 		public Android.Views.View Focused;
