@@ -13,7 +13,7 @@ namespace com.braintreepayments.api
 		internal int mActionBarLogo, mAndroidPayRequestCode;
 		internal bool mAndroidPayShippingAddressRequired, mAndroidPayPhoneNumberRequired;
 		internal com.google.android.gms.wallet.Cart mAndroidPayCart;
-		internal List<object> mPaypalAdditionalScopes;
+		internal IList<object> mPaypalAdditionalScopes;
 
 		public PaymentRequest () { }
 
@@ -69,7 +69,7 @@ namespace com.braintreepayments.api
 			mSubmitButtonText = p.readString ();
 			mActionBarTitle = p.readString ();
 			mActionBarLogo = p.readInt ();
-			mAndroidPayCart = (com.google.android.gms.wallet.Cart) p.readParcelable (null);
+			mAndroidPayCart = (com.google.android.gms.wallet.Cart) p.readParcelable ();
 			mAndroidPayShippingAddressRequired = p.readByte () != 0;
 			mAndroidPayPhoneNumberRequired = p.readByte () != 0;
 			mAndroidPayRequestCode = p.readInt ();
