@@ -7,5 +7,6 @@ static class Program
 		GalriNixDemo.Run ();
 		BraintreeResourceDemo.Run ();
 		BraintreeModelDemo.Run ();
+		BraintreeThreeDSecureDemo.Run ();
 	}
 }

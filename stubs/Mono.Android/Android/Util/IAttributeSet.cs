@@ -1,0 +1,7 @@
+using Android.Runtime;
+
+namespace Android.Util {
+
+	[Register ("android/util/AttributeSet", DoNotGenerateAcw=true)]
+	public partial interface IAttributeSet : IJavaObject { }
+}

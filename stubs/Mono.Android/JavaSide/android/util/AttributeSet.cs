@@ -1,0 +1,4 @@
+namespace android.util {
+
+	public partial interface AttributeSet { }
+}

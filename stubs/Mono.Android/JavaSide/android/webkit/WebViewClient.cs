@@ -1,0 +1,7 @@
+namespace android.webkit {
+
+	public partial class WebViewClient {
+		public WebViewClient () { }
+		public virtual void onPageFinished (WebView view, string url) { }
+	}
+}
