@@ -11,8 +11,6 @@ namespace Android.Graphics
 
 		public Paint (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
-		public float MeasureText (string text) => ((android.graphics.Paint) JNIEnv.Resolve (Handle)).measureText (text);
-
 		[Register ("android/graphics/Paint$FontMetricsInt", DoNotGenerateAcw = true)]
 		public partial class FontMetricsInt : Java.Lang.Object
 		{

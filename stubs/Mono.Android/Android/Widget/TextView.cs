@@ -11,10 +11,7 @@ namespace Android.Widget
 
 		android.widget.TextView JavaView => (android.widget.TextView) JNIEnv.Resolve (Handle);
 
-		public string Text {
-			get => JavaView.getText ().ToString ();
-			set => JavaView.setText (value);
-		}
+		public string Text => JavaView.getText ().ToString ();
 
 		public string Hint => JavaView.getHint ();
 

@@ -8,13 +8,10 @@ namespace android.text
 	{
 		int length ();
 		char charAt (int index);
-		Editable replace (int start, int end, IEnumerable<char> text);
 		Editable insert (int where, IEnumerable<char> text);
 		Editable delete (int start, int end);
 		void setSpan (object what, int start, int end, int flags);
 		void removeSpan (object what);
 		object [] getSpans (int start, int end, Type kind);
-		int getSpanStart (object what);
-		int getSpanEnd (object what);
 	}
 }

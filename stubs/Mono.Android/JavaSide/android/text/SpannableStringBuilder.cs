@@ -49,8 +49,6 @@ namespace android.text
 
 		public void setSpan (object what, int start, int end, int flags)
 		{
-			if (start < 0 || end > text.Length || start > end)
-				throw new java.lang.IndexOutOfBoundsException ("setSpan (" + start + " ... " + end + ") ends beyond length " + text.Length);
 			removeSpan (what);
 			spans.Add ((what, start, end));
 		}

@@ -29,8 +29,6 @@ namespace android.widget
 
 		public virtual Editable getText () => mText;
 
-		public virtual void setText (IEnumerable<char> text) => mText.replace (0, mText.length (), text);
-
 		public virtual void append (IEnumerable<char> text) => mText.insert (mText.length (), text);
 
 		public virtual string getHint () => mHint;
