@@ -8,5 +8,6 @@ static class Program
 		BraintreeResourceDemo.Run ();
 		BraintreeModelDemo.Run ();
 		BraintreeThreeDSecureDemo.Run ();
+		BraintreeCardFormDemo.Run ();
 	}
 }

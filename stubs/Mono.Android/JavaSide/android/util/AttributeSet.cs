@@ -1,4 +1,7 @@
-namespace android.util {
-
-	public partial interface AttributeSet { }
+// Stand-in for android.util.AttributeSet (Java side): the XML attributes a view is inflated with.
+namespace android.util
+{
+	public interface AttributeSet
+	{
+	}
 }
