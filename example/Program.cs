@@ -7,6 +7,7 @@ static class Program
 		GalriNixDemo.Run ();
 		BraintreeResourceDemo.Run ();
 		BraintreeModelDemo.Run ();
+		BraintreeThreeDSecureDemo.Run ();
 		BraintreeCardFormDemo.Run ();
 	}
 }
