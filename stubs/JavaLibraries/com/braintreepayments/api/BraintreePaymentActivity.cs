@@ -1,11 +1,18 @@
+using System.Collections.Generic;
 using android.app;
+using android.content;
 using android.os;
+using android.widget;
+using com.braintreepayments.api.interfaces;
+using com.braintreepayments.api.models;
+using com.braintreepayments.cardform.view;
 
 namespace com.braintreepayments.api
 {
-	// The drop-in: the host starts it with a payment request's intent; it finishes with the nonce
-	// of the payment method the customer chose, or with a cancel or error result.
-	public partial class BraintreePaymentActivity : Activity
+	// The drop-in: the host starts it with a payment request's intent. It shows a loading view, then
+	// a card form; the card entered there goes through the gateway to a nonce, and the activity
+	// finishes with that nonce, or with a cancel or error result.
+	public partial class BraintreePaymentActivity : Activity, PaymentMethodNonceCreatedListener, PaymentMethodNoncesUpdatedListener, BraintreeCancelListener, BraintreeErrorListener
 	{
 		public const string EXTRA_CLIENT_TOKEN = "com.braintreepayments.api.dropin.EXTRA_CLIENT_TOKEN";
 		public const string EXTRA_PAYMENT_METHOD_NONCE = "com.braintreepayments.api.dropin.EXTRA_PAYMENT_METHOD_NONCE";
@@ -14,7 +21,25 @@ namespace com.braintreepayments.api
 		public const int BRAINTREE_RESULT_SERVER_ERROR = 3;
 		public const int BRAINTREE_RESULT_SERVER_UNAVAILABLE = 4;
 
+		public class StubbedView : java.lang.Enum
+		{
+			public static readonly StubbedView LOADING_VIEW = new StubbedView ("LOADING_VIEW", 0);
+			public static readonly StubbedView SELECT_VIEW = new StubbedView ("SELECT_VIEW", 1);
+			public static readonly StubbedView CARD_FORM = new StubbedView ("CARD_FORM", 2);
+
+			StubbedView (string name, int ordinal) : base (name, ordinal) {}
+
+			public static StubbedView[] values () => new [] { LOADING_VIEW, SELECT_VIEW, CARD_FORM };
+			public static StubbedView valueOf (string name) => valueOf<StubbedView> (name);
+		}
+
+		public BraintreeFragment mBraintreeFragment;
 		internal PaymentRequest mPaymentRequest;
+		StubbedView mVisibleView;
+		EditText mCardNumber;
+		MonthYearEditText mExpiration;
+		CvvEditText mCvv;
+		PostalCodeEditText mPostalCode;
 
 		public BraintreePaymentActivity () {}
 
@@ -22,12 +47,119 @@ namespace com.braintreepayments.api
 		{
 			base.onCreate (savedInstanceState);
 			mPaymentRequest = getIntent ().getParcelableExtra (PaymentRequest.EXTRA_CHECKOUT_REQUEST) as PaymentRequest ?? new PaymentRequest ();
+			setTitle (mPaymentRequest.mActionBarTitle);
+			showLoadingView ();
+			try {
+				mBraintreeFragment = BraintreeFragment.newInstance (this, getAuthorization ());
+			} catch (java.lang.IllegalArgumentException e) {
+				onError (e);
+				return;
+			}
+			onPaymentMethodNoncesUpdated (new List<object> ());
 		}
 
 		// The request's client token (or one passed on its own), else its tokenization key.
 		public virtual string getAuthorization ()
 		{
 			return mPaymentRequest.mClientToken ?? getIntent ().getStringExtra (EXTRA_CLIENT_TOKEN) ?? mPaymentRequest.mTokenizationKey;
+		}
+
+		public virtual BraintreeFragment getBraintreeFragment () => mBraintreeFragment;
+
+		public virtual void showLoadingView ()
+		{
+			mVisibleView = StubbedView.LOADING_VIEW;
+		}
+
+		// The card form: card number, expiration (MMYY), CVV and postal code, in that focus order.
+		// The editor action NEXT moves to the following field; DONE on the last submits the card.
+		public virtual void showAddPaymentMethodView ()
+		{
+			mVisibleView = StubbedView.CARD_FORM;
+			mCardNumber = new EditText (this);
+			mExpiration = new MonthYearEditText (this);
+			mCvv = new CvvEditText (this);
+			mPostalCode = new PostalCodeEditText (this);
+			var fields = new EditText [] { mCardNumber, mExpiration, mCvv, mPostalCode };
+			for (int i = 0; i < fields.Length; i++) {
+				var next = i + 1 < fields.Length ? fields [i + 1] : null;
+				fields [i].setOnEditorActionListener (new FieldAction (this, next));
+			}
+			mCardNumber.requestFocus ();
+		}
+
+		sealed class FieldAction : TextView.OnEditorActionListener
+		{
+			readonly BraintreePaymentActivity activity;
+			readonly EditText next;
+
+			public FieldAction (BraintreePaymentActivity activity, EditText next) { this.activity = activity; this.next = next; }
+
+			public bool onEditorAction (TextView view, int actionId)
+			{
+				if (actionId == android.view.inputmethod.EditorInfo.IME_ACTION_NEXT && next != null)
+					return next.requestFocus ();
+				if (actionId == android.view.inputmethod.EditorInfo.IME_ACTION_DONE && next == null) {
+					activity.submitCard ();
+					return true;
+				}
+				return false;
+			}
+		}
+
+		// A form whose fields are all valid goes to the gateway; otherwise the invalid fields show
+		// their error and the form stays.
+		void submitCard ()
+		{
+			bool valid = true;
+			foreach (var field in new ErrorEditText [] { mExpiration, mCvv, mPostalCode }) {
+				field.validate ();
+				valid &= !field.isError ();
+			}
+			if (!valid)
+				return;
+			showLoadingView ();
+			Card.tokenize (mBraintreeFragment, new CardBuilder ()
+				.cardNumber (mCardNumber.getText ().ToString ())
+				.expirationMonth (mExpiration.getMonth ())
+				.expirationYear (mExpiration.getYear ())
+				.cvv (mCvv.getText ().ToString ())
+				.postalCode (mPostalCode.getText ().ToString ()));
+		}
+
+		// Payment methods the customer already has are offered for selection; with none, a new
+		// one is added.
+		public virtual void onPaymentMethodNoncesUpdated (IList<object> paymentMethodNonces)
+		{
+			if (paymentMethodNonces.Count > 0)
+				mVisibleView = StubbedView.SELECT_VIEW;
+			else
+				showAddPaymentMethodView ();
+		}
+
+		public virtual void onPaymentMethodNonceCreated (PaymentMethodNonce paymentMethodNonce)
+		{
+			finalizeSelection (paymentMethodNonce);
+		}
+
+		public virtual void finalizeSelection (PaymentMethodNonce paymentMethodNonce)
+		{
+			setResult (RESULT_OK, new Intent ().putExtra (EXTRA_PAYMENT_METHOD_NONCE, paymentMethodNonce));
+			finish ();
+		}
+
+		public virtual void onCancel (int requestCode)
+		{
+			setResult (RESULT_CANCELED);
+			finish ();
+		}
+
+		// A missing or unusable authorization is the app's error; anything else the gateway's.
+		public virtual void onError (java.lang.Exception error)
+		{
+			int code = error is java.lang.IllegalArgumentException ? BRAINTREE_RESULT_DEVELOPER_ERROR : BRAINTREE_RESULT_SERVER_ERROR;
+			setResult (code, new Intent ().putExtra (EXTRA_ERROR_MESSAGE, error.Message));
+			finish ();
 		}
 	}
 }

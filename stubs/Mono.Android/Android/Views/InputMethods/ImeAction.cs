@@ -1,0 +1,7 @@
+namespace Android.Views.InputMethods
+{
+	public enum ImeAction {
+		Next = 5,
+		Done = 6,
+	}
+}

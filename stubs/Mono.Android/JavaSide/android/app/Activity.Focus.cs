@@ -1,0 +1,10 @@
+namespace android.app
+{
+	public partial class Activity
+	{
+		internal android.view.View mCurrentFocus;
+
+		// The view that has the focus: the one typing goes to.
+		public virtual android.view.View getCurrentFocus () => mCurrentFocus;
+	}
+}

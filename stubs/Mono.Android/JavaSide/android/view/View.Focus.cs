@@ -1,0 +1,14 @@
+namespace android.view
+{
+	public partial class View
+	{
+		// Takes the focus in the activity the view belongs to.
+		public virtual bool requestFocus ()
+		{
+			if (!(getContext () is android.app.Activity activity))
+				return false;
+			activity.mCurrentFocus = this;
+			return true;
+		}
+	}
+}

@@ -1,0 +1,8 @@
+namespace android.view.inputmethod
+{
+	public class EditorInfo
+	{
+		public const int IME_ACTION_NEXT = 5;
+		public const int IME_ACTION_DONE = 6;
+	}
+}

@@ -1,0 +1,20 @@
+namespace android.widget
+{
+	public partial class TextView
+	{
+		public interface OnEditorActionListener
+		{
+			bool onEditorAction (TextView v, int actionId);
+		}
+
+		OnEditorActionListener mEditorActionListener;
+
+		public virtual void setOnEditorActionListener (OnEditorActionListener l) { mEditorActionListener = l; }
+
+		// The keyboard's action key (next, done, ...) pressed in this field.
+		public virtual void onEditorAction (int actionCode)
+		{
+			mEditorActionListener?.onEditorAction (this, actionCode);
+		}
+	}
+}
