@@ -9,5 +9,6 @@ static class Program
 		BraintreeModelDemo.Run ();
 		BraintreeThreeDSecureDemo.Run ();
 		BraintreeCardFormDemo.Run ();
+		BraintreeDropInDemo.Run ();
 	}
 }
