@@ -1,0 +1,12 @@
+// Stand-in for Mono.Android's Android.OS.Binder.
+using System;
+using Android.Runtime;
+
+namespace Android.OS
+{
+	[Register ("android/os/Binder", DoNotGenerateAcw = true)]
+	public partial class Binder : Java.Lang.Object, IBinder
+	{
+		public Binder (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+}
