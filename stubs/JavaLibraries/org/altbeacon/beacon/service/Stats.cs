@@ -68,10 +68,10 @@ namespace org.altbeacon.beacon.service {
 			DateTime now = DateTime.UtcNow;
 			RollSampleIfNeeded (now);
 			mSample.detectionCount++;
-			if (mSample.firstDetectionTime == null)
+			if (mSample.firstDetectionTime == default (DateTime))
 				mSample.firstDetectionTime = now;
-			if (mSample.lastDetectionTime != null) {
-				long gap = (long) (now - mSample.lastDetectionTime.Value).TotalMilliseconds;
+			if (mSample.lastDetectionTime != default (DateTime)) {
+				long gap = (long) (now - mSample.lastDetectionTime).TotalMilliseconds;
 				if (gap > mSample.maxMillisBetweenDetections)
 					mSample.maxMillisBetweenDetections = gap;
 			}
@@ -80,17 +80,18 @@ namespace org.altbeacon.beacon.service {
 
 		void RollSampleIfNeeded (DateTime now)
 		{
-			if (mSample == null || (mSampleIntervalMillis > 0 && (now - mSample.sampleStartTime.Value).TotalMilliseconds >= mSampleIntervalMillis))
+			if (mSample == null || (mSampleIntervalMillis > 0 && (now - mSample.sampleStartTime).TotalMilliseconds >= mSampleIntervalMillis))
 				newSampleInterval ();
 		}
 
 		public class Sample {
 			public long detectionCount;
 			public long maxMillisBetweenDetections;
-			public DateTime? firstDetectionTime;
-			public DateTime? lastDetectionTime;
-			public DateTime? sampleStartTime;
-			public DateTime? sampleStopTime;
+			// java.util.Date fields; a time not reached yet stays at DateTime's default.
+			public DateTime firstDetectionTime;
+			public DateTime lastDetectionTime;
+			public DateTime sampleStartTime;
+			public DateTime sampleStopTime;
 		}
 	}
 }
