@@ -58,12 +58,12 @@ namespace org.altbeacon.beacon {
 			return new Identifier (value);
 		}
 
-		public int getByteCount ()
+		public virtual int getByteCount ()
 		{
 			return mValue.Length;
 		}
 
-		public int toInt ()
+		public virtual int toInt ()
 		{
 			if (mValue.Length > 2)
 				throw new java.lang.UnsupportedOperationException ("Only supported for Identifiers with max byte length of 2");
@@ -73,7 +73,7 @@ namespace org.altbeacon.beacon {
 			return result;
 		}
 
-		public string toHexString ()
+		public virtual string toHexString ()
 		{
 			var sb = new StringBuilder ("0x");
 			foreach (byte b in mValue)
@@ -81,7 +81,7 @@ namespace org.altbeacon.beacon {
 			return sb.ToString ();
 		}
 
-		public string toUuidString ()
+		public virtual string toUuidString ()
 		{
 			if (mValue.Length != 16)
 				throw new java.lang.UnsupportedOperationException ("Only Identifiers backed by a byte array with length of exactly 16 can be UUIDs.");
@@ -89,7 +89,7 @@ namespace org.altbeacon.beacon {
 			return hex.Substring (0, 8) + "-" + hex.Substring (8, 4) + "-" + hex.Substring (12, 4) + "-" + hex.Substring (16, 4) + "-" + hex.Substring (20);
 		}
 
-		public byte[] toByteArrayOfSpecifiedEndianness (bool bigEndian)
+		public virtual byte[] toByteArrayOfSpecifiedEndianness (bool bigEndian)
 		{
 			byte[] copy = (byte[]) mValue.Clone ();
 			if (!bigEndian)
