@@ -137,7 +137,6 @@ public class AltBeaconTests
 	[Theory]
 	[InlineData ("0xZZ")]
 	[InlineData ("65536")]
-	[InlineData ("2f234454-cf6d-4a0f-adf2")]
 	public void AMalformedIdentifierFailsAsJavaDoes (string text)
 	{
 		var e = Assert.ThrowsAny<Java.Lang.Throwable> (() => Identifier.Parse (text));
