@@ -92,10 +92,18 @@ public class BraintreeModelTests
 		public void OnPaymentMethodNonceCreated (PaymentMethodNonce p0) => Nonce = p0;
 	}
 
-	// The library calls the app's listeners; here the test plays that Java caller.
-	[Fact]
-	public void AppListenersAreCalledFromJava ()
+	/// <summary>A Java-side callback, as the library would hand one to the app.</summary>
+	class JavaNonceCallback : com.braintreepayments.api.interfaces.PaymentMethodNonceCallback
 	{
+		public com.braintreepayments.api.models.PaymentMethodNonce Received;
+		public void success (com.braintreepayments.api.models.PaymentMethodNonce nonce) => Received = nonce;
+		public void failure (java.lang.Exception exception) {}
+	}
+
+	[Fact]
+	public void ListenersCrossBothWays ()
+	{
+		// Java calls the app's listeners: the test plays the Java caller.
 		var listener = new AppListener ();
 		var configuration = Configuration.FromJson (FullConfiguration);
 		IntPtr nonceClass = JNIEnv.FindClass ("com/braintreepayments/api/models/CardNonce");
@@ -111,5 +119,11 @@ public class BraintreeModelTests
 		Assert.Equal (42, listener.CancelledRequest);
 		Assert.Equal ("nonce-1", listener.Nonce.Nonce);
 		Assert.Equal ("Visa", listener.Nonce.TypeLabel);
+
+		// A Java-side callback used from C# through its invoker.
+		var javaSide = new JavaNonceCallback ();
+		var callback = Java.Lang.Object.GetObject<IPaymentMethodNonceCallback> (JNIEnv.ToHandle (javaSide), JniHandleOwnership.DoNotTransfer);
+		callback.Success (listener.Nonce);
+		Assert.Equal ("ending in 11", javaSide.Received.getDescription ());
 	}
 }
