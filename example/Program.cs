@@ -6,5 +6,7 @@ static class Program
 		Android.Runtime.JNIEnv.Initialize ();
 		GalriNixDemo.Run ();
 		AltBeaconDemo.Run ();
+		BraintreeResourceDemo.Run ();
+		BraintreeModelDemo.Run ();
 	}
 }
