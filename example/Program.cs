@@ -8,5 +8,6 @@ static class Program
 		AltBeaconDemo.Run ();
 		BraintreeResourceDemo.Run ();
 		BraintreeModelDemo.Run ();
+		BraintreeCardFormDemo.Run ();
 	}
 }
