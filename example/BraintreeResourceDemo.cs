@@ -19,7 +19,9 @@ static class BraintreeResourceDemo
 		parcel.WriteString (null);
 		parcel.SetDataPosition (0);
 		var result = (Result) Result.Creator.CreateFromParcel (parcel);
-		Console.WriteLine ("PayPal result: {0} response={1} error={2} protocols={3}",
-			result.ResultType, result.Response, result.Error?.Message ?? "none", Protocol.Values ().Length);
+		var status = new PerformRequestStatus (true, RequestTarget.Browser, "client-metadata-1");
+		Console.WriteLine ("PayPal result: {0} response={1} error={2}; request status: success={3} target={4} metadata={5}; protocols={6}; one-touch core {7}",
+			result.ResultType, result.Response, result.Error?.Message ?? "none",
+			status.IsSuccess, status.RequestTarget, status.ClientMetadataId, Protocol.Values ().Length, BuildConfig.ProductVersion);
 	}
 }
