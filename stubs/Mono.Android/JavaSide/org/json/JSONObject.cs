@@ -75,7 +75,7 @@ namespace org.json
 
 		static JSONException Mismatch (string name, object value, string type)
 		{
-			return new JSONException ("Value " + JSONTokener.Text (value) + " at " + name + " of type " + value.GetType ().FullName + " cannot be converted to " + type);
+			return new JSONException ("Value " + JSONTokener.Text (value) + " at " + name + " cannot be converted to " + type);
 		}
 
 		public virtual string toString ()
