@@ -7,13 +7,15 @@ using Xunit;
 
 public class BraintreeThreeDSecureTests
 {
-	class ShopActivity : Activity, IPaymentMethodNonceCreatedListener, IBraintreeCancelListener
+	class ShopActivity : Activity, IPaymentMethodNonceCreatedListener, IBraintreeCancelListener, IBraintreeErrorListener
 	{
 		public PaymentMethodNonce Nonce;
 		public int? CancelledRequest;
+		public Java.Lang.Exception Error;
 
 		public void OnPaymentMethodNonceCreated (PaymentMethodNonce nonce) { Nonce = nonce; }
 		public void OnCancel (int requestCode) { CancelledRequest = requestCode; }
+		public void OnError (Java.Lang.Exception error) { Error = error; }
 	}
 
 	readonly ShopActivity shop;
@@ -59,6 +61,15 @@ public class BraintreeThreeDSecureTests
 		ThreeDSecure.OnActivityResult (fragment, (int) Result.Canceled, null);
 
 		Assert.Equal (13487, shop.CancelledRequest);
+		Assert.Null (shop.Nonce);
+	}
+
+	[Fact]
+	public void GatewayRejectsAnExpiredCardBeforeAnyLookup ()
+	{
+		ThreeDSecure.PerformVerification (fragment, new CardBuilder ().CardNumber ("4000000000000002").ExpirationDate ("01/20"), "10.00");
+
+		Assert.Equal ("Credit card is expired", shop.Error.Message);
 		Assert.Null (shop.Nonce);
 	}
 }
