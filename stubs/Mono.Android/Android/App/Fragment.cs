@@ -1,3 +1,4 @@
+// Stand-in for Mono.Android's Android.App.Fragment.
 using System;
 using Android.Runtime;
 

@@ -1,3 +1,4 @@
+// Stand-in for Mono.Android's Android.Webkit.WebChromeClient.
 using System;
 using Android.Runtime;
 

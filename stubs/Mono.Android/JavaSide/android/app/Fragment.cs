@@ -1,3 +1,4 @@
+// Stand-in for android.app.Fragment (Java side).
 namespace android.app {
 
 	// A part of an activity: it starts activities for results that come back to it.
