@@ -8,6 +8,7 @@ static class Program
 		AltBeaconDemo.Run ();
 		BraintreeResourceDemo.Run ();
 		BraintreeModelDemo.Run ();
+		BraintreeThreeDSecureDemo.Run ();
 		BraintreeCardFormDemo.Run ();
 	}
 }
