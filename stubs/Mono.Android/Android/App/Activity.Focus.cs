@@ -1,3 +1,4 @@
+// Stand-in for Mono.Android's Android.App.Activity: the focused view.
 using Android.Runtime;
 
 namespace Android.App

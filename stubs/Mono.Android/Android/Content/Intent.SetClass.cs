@@ -1,3 +1,4 @@
+// Stand-in for Mono.Android's Android.Content.Intent: pointing it at a class.
 using System;
 using Android.Runtime;
 

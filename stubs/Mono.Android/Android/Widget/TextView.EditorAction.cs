@@ -1,3 +1,4 @@
+// Stand-in for Mono.Android's Android.Widget.TextView: the keyboard's action key.
 using Android.Runtime;
 
 namespace Android.Widget

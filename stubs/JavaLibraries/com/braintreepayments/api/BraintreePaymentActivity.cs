@@ -55,7 +55,7 @@ namespace com.braintreepayments.api
 				onError (e);
 				return;
 			}
-			onPaymentMethodNoncesUpdated (new List<object> ());
+			showAddPaymentMethodView ();
 		}
 
 		// The request's client token (or one passed on its own), else its tokenization key.

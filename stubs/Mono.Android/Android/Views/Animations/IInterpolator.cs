@@ -1,3 +1,4 @@
+// Stand-in for Mono.Android's Android.Views.Animations.IInterpolator.
 using Android.Runtime;
 
 namespace Android.Views.Animations

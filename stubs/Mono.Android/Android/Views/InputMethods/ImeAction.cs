@@ -1,3 +1,4 @@
+// Stand-in for Mono.Android's Android.Views.InputMethods.ImeAction.
 namespace Android.Views.InputMethods
 {
 	public enum ImeAction {

@@ -1,3 +1,4 @@
+// Stand-in for android.app.Activity (Java side): the focused view.
 namespace android.app
 {
 	public partial class Activity

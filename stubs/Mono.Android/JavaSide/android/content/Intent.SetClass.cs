@@ -1,3 +1,4 @@
+// Stand-in for android.content.Intent (Java side): pointing it at a class.
 namespace android.content
 {
 	public partial class Intent

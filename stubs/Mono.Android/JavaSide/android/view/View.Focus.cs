@@ -1,3 +1,4 @@
+// Stand-in for android.view.View (Java side): taking the focus.
 namespace android.view
 {
 	public partial class View

@@ -1,3 +1,4 @@
+// Stand-in for android.widget.TextView (Java side): the keyboard's action key and its listener.
 namespace android.widget
 {
 	public partial class TextView

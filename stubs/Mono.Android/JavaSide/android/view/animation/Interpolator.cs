@@ -1,3 +1,4 @@
+// Stand-in for android.view.animation.Interpolator (Java side).
 namespace android.view.animation
 {
 	public interface Interpolator

@@ -1,3 +1,4 @@
+// Stand-in for android.view.inputmethod.EditorInfo (Java side): the keyboard action codes.
 namespace android.view.inputmethod
 {
 	public class EditorInfo
