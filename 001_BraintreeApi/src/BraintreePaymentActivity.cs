@@ -220,7 +220,6 @@ namespace Braintree.Api
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-
 				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod  (Handle, id_finalizeSelection_Lcom_braintreepayments_api_models_PaymentMethodNonce_, __args);
 				else
@@ -254,7 +253,6 @@ namespace Braintree.Api
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-
 				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod  (Handle, id_onCancel_I, __args);
 				else
@@ -289,7 +287,6 @@ namespace Braintree.Api
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-
 				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod  (Handle, id_onError_Ljava_lang_Exception_, __args);
 				else
@@ -324,7 +321,6 @@ namespace Braintree.Api
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-
 				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod  (Handle, id_onPaymentMethodNonceCreated_Lcom_braintreepayments_api_models_PaymentMethodNonce_, __args);
 				else
@@ -362,7 +358,6 @@ namespace Braintree.Api
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-
 				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod  (Handle, id_onPaymentMethodNoncesUpdated_Ljava_util_List_, __args);
 				else
