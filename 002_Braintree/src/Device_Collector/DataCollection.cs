@@ -657,6 +657,21 @@ namespace Braintree.Device_Collector {
 			}
 
 			static IntPtr id_valueOf_Ljava_lang_String_;
+			[Register ("valueOf", "(Ljava/lang/String;)Lcom/devicecollector/DataCollection$PostElement;", "")]
+			public static unsafe global::Braintree.Device_Collector.DataCollection.PostElement ValueOf (string name)
+			{
+				if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
+					id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/devicecollector/DataCollection$PostElement;");
+				IntPtr native_name = JNIEnv.NewString (name);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_name);
+					return global::Java.Lang.Object.GetObject<global::Braintree.Device_Collector.DataCollection.PostElement> (JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_name);
+				}
+			}
+
 			static IntPtr id_values;
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.devicecollector']/class[@name='DataCollection.PostElement']/method[@name='values' and count(parameter)=0]"
 			[Register ("values", "()[Lcom/devicecollector/DataCollection$PostElement;", "")]

@@ -428,6 +428,21 @@ namespace Braintree.Device_Collector
 				}
 			}
 
+			[Register ("valueOf", "(Ljava/lang/String;)Lcom/devicecollector/DeviceCollector$ErrorCode;", "")]
+			public static unsafe global::Braintree.Device_Collector.DeviceCollector.ErrorCode ValueOf (string name)
+			{
+				if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
+					id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/devicecollector/DeviceCollector$ErrorCode;");
+				IntPtr native_name = JNIEnv.NewString (name);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_name);
+					return global::Java.Lang.Object.GetObject<global::Braintree.Device_Collector.DeviceCollector.ErrorCode> (JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_name);
+				}
+			}
+
 			internal ErrorCode (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		}
 
@@ -507,6 +522,15 @@ namespace Braintree.Device_Collector
 			}
 
 			IntPtr id_onCollectorError_Lcom_devicecollector_DeviceCollector_ErrorCode_Ljava_lang_Exception_;
+			public unsafe void OnCollectorError (global::Braintree.Device_Collector.DeviceCollector.ErrorCode p0, global::Java.Lang.Exception p1)
+			{
+				if (id_onCollectorError_Lcom_devicecollector_DeviceCollector_ErrorCode_Ljava_lang_Exception_ == IntPtr.Zero)
+					id_onCollectorError_Lcom_devicecollector_DeviceCollector_ErrorCode_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "onCollectorError", "(Lcom/devicecollector/DeviceCollector$ErrorCode;Ljava/lang/Exception;)V");
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod  (Handle, id_onCollectorError_Lcom_devicecollector_DeviceCollector_ErrorCode_Ljava_lang_Exception_, __args);
+			}
 
 			static Delegate cb_onCollectorStart;
 			static Delegate GetOnCollectorStartHandler ()

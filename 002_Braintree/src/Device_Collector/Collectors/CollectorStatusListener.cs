@@ -76,6 +76,17 @@ namespace Braintree.Device_Collector.Collectors {
 #pragma warning restore 0169
 
 		IntPtr id_onCollectorError_Lcom_devicecollector_collectors_CollectorEnum_Lcom_devicecollector_collectors_SoftErrorCode_Ljava_lang_Exception_;
+		public unsafe void OnCollectorError (global::Braintree.Device_Collector.Collectors.CollectorEnum p0, global::Braintree.Device_Collector.Collectors.SoftErrorCode p1, global::Java.Lang.Exception p2)
+		{
+			if (id_onCollectorError_Lcom_devicecollector_collectors_CollectorEnum_Lcom_devicecollector_collectors_SoftErrorCode_Ljava_lang_Exception_ == IntPtr.Zero)
+				id_onCollectorError_Lcom_devicecollector_collectors_CollectorEnum_Lcom_devicecollector_collectors_SoftErrorCode_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "onCollectorError", "(Lcom/devicecollector/collectors/CollectorEnum;Lcom/devicecollector/collectors/SoftErrorCode;Ljava/lang/Exception;)V");
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			JNIEnv.CallVoidMethod (Handle, id_onCollectorError_Lcom_devicecollector_collectors_CollectorEnum_Lcom_devicecollector_collectors_SoftErrorCode_Ljava_lang_Exception_, __args);
+		}
+
 #pragma warning disable 0169
 		/// <summary>
 		/// The delegate is created lazily and cached in a static field. The cached delegate keeps
@@ -111,6 +122,15 @@ namespace Braintree.Device_Collector.Collectors {
 #pragma warning restore 0169
 
 		IntPtr id_onCollectorStart_Lcom_devicecollector_collectors_CollectorEnum_;
+		public unsafe void OnCollectorStart (global::Braintree.Device_Collector.Collectors.CollectorEnum p0)
+		{
+			if (id_onCollectorStart_Lcom_devicecollector_collectors_CollectorEnum_ == IntPtr.Zero)
+				id_onCollectorStart_Lcom_devicecollector_collectors_CollectorEnum_ = JNIEnv.GetMethodID (class_ref, "onCollectorStart", "(Lcom/devicecollector/collectors/CollectorEnum;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (Handle, id_onCollectorStart_Lcom_devicecollector_collectors_CollectorEnum_, __args);
+		}
+
 #pragma warning disable 0169
 		static Delegate GetOnCollectorStart_Lcom_devicecollector_collectors_CollectorEnum_Handler ()
 		{
@@ -135,6 +155,15 @@ namespace Braintree.Device_Collector.Collectors {
 #pragma warning restore 0169
 
 		IntPtr id_onCollectorSuccess_Lcom_devicecollector_collectors_CollectorEnum_;
+		public unsafe void OnCollectorSuccess (global::Braintree.Device_Collector.Collectors.CollectorEnum p0)
+		{
+			if (id_onCollectorSuccess_Lcom_devicecollector_collectors_CollectorEnum_ == IntPtr.Zero)
+				id_onCollectorSuccess_Lcom_devicecollector_collectors_CollectorEnum_ = JNIEnv.GetMethodID (class_ref, "onCollectorSuccess", "(Lcom/devicecollector/collectors/CollectorEnum;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (Handle, id_onCollectorSuccess_Lcom_devicecollector_collectors_CollectorEnum_, __args);
+		}
+
 #pragma warning disable 0169
 		static Delegate GetOnCollectorSuccess_Lcom_devicecollector_collectors_CollectorEnum_Handler ()
 		{

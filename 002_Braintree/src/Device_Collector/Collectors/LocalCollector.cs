@@ -112,6 +112,35 @@ namespace Braintree.Device_Collector.Collectors {
 		static IntPtr id_ctor_Landroid_app_Activity_Lcom_devicecollector_DataCollection_;
 		protected LocalCollector (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+		[Register (".ctor", "(Landroid/app/Activity;Lcom/devicecollector/DataCollection;)V", "")]
+		public unsafe LocalCollector (global::Android.App.Activity p0, global::Braintree.Device_Collector.DataCollection p1)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () != typeof (LocalCollector)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/app/Activity;Lcom/devicecollector/DataCollection;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/app/Activity;Lcom/devicecollector/DataCollection;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_app_Activity_Lcom_devicecollector_DataCollection_ == IntPtr.Zero)
+					id_ctor_Landroid_app_Activity_Lcom_devicecollector_DataCollection_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/app/Activity;Lcom/devicecollector/DataCollection;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_app_Activity_Lcom_devicecollector_DataCollection_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_app_Activity_Lcom_devicecollector_DataCollection_, __args);
+			} finally {
+			}
+		}
+
 
 		static Delegate cb_getMacArray;
 		#pragma warning disable 0169

@@ -37,6 +37,37 @@ namespace Braintree.Device_Collector.Collectors {
 		static IntPtr id_ctor_Landroid_app_Activity_Lcom_devicecollector_collectors_CollectorStatusListener_Lcom_devicecollector_DataCollection_J;
 		protected LocationCollectorTask (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+		[Register (".ctor", "(Landroid/app/Activity;Lcom/devicecollector/collectors/CollectorStatusListener;Lcom/devicecollector/DataCollection;J)V", "")]
+		public unsafe LocationCollectorTask (global::Android.App.Activity p0, global::Braintree.Device_Collector.Collectors.ICollectorStatusListener p1, global::Braintree.Device_Collector.DataCollection p2, long p3)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				if (GetType () != typeof (LocationCollectorTask)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/app/Activity;Lcom/devicecollector/collectors/CollectorStatusListener;Lcom/devicecollector/DataCollection;J)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/app/Activity;Lcom/devicecollector/collectors/CollectorStatusListener;Lcom/devicecollector/DataCollection;J)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_app_Activity_Lcom_devicecollector_collectors_CollectorStatusListener_Lcom_devicecollector_DataCollection_J == IntPtr.Zero)
+					id_ctor_Landroid_app_Activity_Lcom_devicecollector_collectors_CollectorStatusListener_Lcom_devicecollector_DataCollection_J = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/app/Activity;Lcom/devicecollector/collectors/CollectorStatusListener;Lcom/devicecollector/DataCollection;J)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_app_Activity_Lcom_devicecollector_collectors_CollectorStatusListener_Lcom_devicecollector_DataCollection_J, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_app_Activity_Lcom_devicecollector_collectors_CollectorStatusListener_Lcom_devicecollector_DataCollection_J, __args);
+			} finally {
+			}
+		}
+
 
 		static Delegate cb_onLocationChanged_Landroid_location_Location_;
 		#pragma warning disable 0169
@@ -60,6 +91,22 @@ namespace Braintree.Device_Collector.Collectors {
 		#pragma warning restore 0169
 
 		static IntPtr id_onLocationChanged_Landroid_location_Location_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.devicecollector.collectors']/class[@name='LocationCollectorTask']/method[@name='onLocationChanged']"
+		[global::Android.Runtime.Register ("onLocationChanged", "(Landroid/location/Location;)V", "GetOnLocationChanged_Landroid_location_Location_Handler")]
+		public virtual unsafe void OnLocationChanged (global::Android.Locations.Location p0)
+		{
+			if (id_onLocationChanged_Landroid_location_Location_ == IntPtr.Zero)
+				id_onLocationChanged_Landroid_location_Location_ = JNIEnv.GetMethodID (class_ref, "onLocationChanged", "(Landroid/location/Location;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onLocationChanged_Landroid_location_Location_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onLocationChanged", "(Landroid/location/Location;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_onProviderDisabled_Ljava_lang_String_;
 		#pragma warning disable 0169
@@ -83,6 +130,24 @@ namespace Braintree.Device_Collector.Collectors {
 		#pragma warning restore 0169
 
 		static IntPtr id_onProviderDisabled_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.devicecollector.collectors']/class[@name='LocationCollectorTask']/method[@name='onProviderDisabled']"
+		[global::Android.Runtime.Register ("onProviderDisabled", "(Ljava/lang/String;)V", "GetOnProviderDisabled_Ljava_lang_String_Handler")]
+		public virtual unsafe void OnProviderDisabled (string p0)
+		{
+			if (id_onProviderDisabled_Ljava_lang_String_ == IntPtr.Zero)
+				id_onProviderDisabled_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onProviderDisabled", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onProviderDisabled_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onProviderDisabled", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_onProviderEnabled_Ljava_lang_String_;
 		#pragma warning disable 0169
@@ -102,6 +167,24 @@ namespace Braintree.Device_Collector.Collectors {
 		#pragma warning restore 0169
 
 		static IntPtr id_onProviderEnabled_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.devicecollector.collectors']/class[@name='LocationCollectorTask']/method[@name='onProviderEnabled']"
+		[global::Android.Runtime.Register ("onProviderEnabled", "(Ljava/lang/String;)V", "GetOnProviderEnabled_Ljava_lang_String_Handler")]
+		public virtual unsafe void OnProviderEnabled (string p0)
+		{
+			if (id_onProviderEnabled_Ljava_lang_String_ == IntPtr.Zero)
+				id_onProviderEnabled_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onProviderEnabled", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onProviderEnabled_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onProviderEnabled", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_onStatusChanged_Ljava_lang_String_ILandroid_os_Bundle_;
 		#pragma warning disable 0169
@@ -128,6 +211,26 @@ namespace Braintree.Device_Collector.Collectors {
 		#pragma warning restore 0169
 
 		static IntPtr id_onStatusChanged_Ljava_lang_String_ILandroid_os_Bundle_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.devicecollector.collectors']/class[@name='LocationCollectorTask']/method[@name='onStatusChanged']"
+		[global::Android.Runtime.Register ("onStatusChanged", "(Ljava/lang/String;ILandroid/os/Bundle;)V", "GetOnStatusChanged_Ljava_lang_String_ILandroid_os_Bundle_Handler")]
+		public virtual unsafe void OnStatusChanged (string p0, [global::Android.Runtime.GeneratedEnum] global::Android.Locations.Availability p1, global::Android.OS.Bundle p2)
+		{
+			if (id_onStatusChanged_Ljava_lang_String_ILandroid_os_Bundle_ == IntPtr.Zero)
+				id_onStatusChanged_Ljava_lang_String_ILandroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onStatusChanged", "(Ljava/lang/String;ILandroid/os/Bundle;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue ((int) p1);
+				__args [2] = new JValue (p2);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onStatusChanged_Ljava_lang_String_ILandroid_os_Bundle_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onStatusChanged", "(Ljava/lang/String;ILandroid/os/Bundle;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_run;
 		#pragma warning disable 0169

@@ -120,10 +120,22 @@ namespace Braintree.Device_Collector.Collectors {
 			}
 		}
 
-		/// <summary>
-		/// The valueOf method ID is declared but no member here looks it up.
-		/// </summary>
 		static IntPtr id_valueOf_Ljava_lang_String_;
+		[Register ("valueOf", "(Ljava/lang/String;)Lcom/devicecollector/collectors/SoftErrorCode;", "")]
+		public static unsafe global::Braintree.Device_Collector.Collectors.SoftErrorCode ValueOf (string name)
+		{
+			if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
+				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/devicecollector/collectors/SoftErrorCode;");
+			IntPtr native_name = JNIEnv.NewString (name);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_name);
+				return global::Java.Lang.Object.GetObject<global::Braintree.Device_Collector.Collectors.SoftErrorCode> (JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_name);
+			}
+		}
+
 		static IntPtr id_values;
 		/// <summary>
 		/// Each call returns a new managed array built from the Java array of constants, in Java

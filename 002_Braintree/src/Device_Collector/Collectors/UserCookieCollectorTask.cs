@@ -5,15 +5,42 @@ namespace Braintree.Device_Collector.Collectors {
 	[global::Android.Runtime.Register ("com/devicecollector/collectors/UserCookieCollectorTask", DoNotGenerateAcw=true)]
 	public class UserCookieCollectorTask : global::Braintree.Device_Collector.Collectors.AbstractAsyncCollectorTask {
 		internal static IntPtr java_class_handle;
-		/// <summary>
-		/// The constructor method ID is declared but never assigned here, so no managed constructor
-		/// creates this task.
-		/// </summary>
 		static IntPtr id_ctor_Landroid_app_Activity_Lcom_devicecollector_collectors_CollectorStatusListener_Lcom_devicecollector_DataCollection_J;
 		
 		protected UserCookieCollectorTask(IntPtr javaReference, JniHandleOwnership transfer) 
 			: base (javaReference, transfer)
 		{
+		}
+
+		[Register (".ctor", "(Landroid/app/Activity;Lcom/devicecollector/collectors/CollectorStatusListener;Lcom/devicecollector/DataCollection;J)V", "")]
+		public unsafe UserCookieCollectorTask (global::Android.App.Activity p0, global::Braintree.Device_Collector.Collectors.ICollectorStatusListener p1, global::Braintree.Device_Collector.DataCollection p2, long p3)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				if (GetType () != typeof (UserCookieCollectorTask)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/app/Activity;Lcom/devicecollector/collectors/CollectorStatusListener;Lcom/devicecollector/DataCollection;J)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/app/Activity;Lcom/devicecollector/collectors/CollectorStatusListener;Lcom/devicecollector/DataCollection;J)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_app_Activity_Lcom_devicecollector_collectors_CollectorStatusListener_Lcom_devicecollector_DataCollection_J == IntPtr.Zero)
+					id_ctor_Landroid_app_Activity_Lcom_devicecollector_collectors_CollectorStatusListener_Lcom_devicecollector_DataCollection_J = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/app/Activity;Lcom/devicecollector/collectors/CollectorStatusListener;Lcom/devicecollector/DataCollection;J)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_app_Activity_Lcom_devicecollector_collectors_CollectorStatusListener_Lcom_devicecollector_DataCollection_J, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_app_Activity_Lcom_devicecollector_collectors_CollectorStatusListener_Lcom_devicecollector_DataCollection_J, __args);
+			} finally {
+			}
 		}
 
 		internal new static IntPtr class_ref {

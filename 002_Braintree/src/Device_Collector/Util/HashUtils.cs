@@ -64,5 +64,20 @@ namespace Braintree.Device_Collector.Util {
 		}
 		static IntPtr id_ctor;
 		static IntPtr id_convertToSha256Hash_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.devicecollector.util']/class[@name='HashUtils']/method[@name='convertToSha256Hash' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Android.Runtime.Register ("convertToSha256Hash", "(Ljava/lang/String;)Ljava/lang/String;", "")]
+		public static unsafe string ConvertToSha256Hash (string p0)
+		{
+			if (id_convertToSha256Hash_Ljava_lang_String_ == IntPtr.Zero)
+				id_convertToSha256Hash_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "convertToSha256Hash", "(Ljava/lang/String;)Ljava/lang/String;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				return JNIEnv.GetString (JNIEnv.CallStaticObjectMethod (class_ref, id_convertToSha256Hash_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 	}
 }

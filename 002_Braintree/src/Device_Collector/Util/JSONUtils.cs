@@ -64,5 +64,20 @@ namespace Braintree.Device_Collector.Util {
 		}
 		static IntPtr id_ctor;
 		static IntPtr id_JSONifyMap_Ljava_util_Map_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.devicecollector.util']/class[@name='JSONUtils']/method[@name='JSONifyMap' and count(parameter)=1 and parameter[1][@type='java.util.Map&lt;java.lang.String, java.lang.String&gt;']]"
+		[Android.Runtime.Register ("JSONifyMap", "(Ljava/util/Map;)Lorg/json/JSONObject;", "")]
+		public static unsafe global::Org.Json.JSONObject JSONifyMap (global::System.Collections.Generic.IDictionary<string, string> p0)
+		{
+			if (id_JSONifyMap_Ljava_util_Map_ == IntPtr.Zero)
+				id_JSONifyMap_Ljava_util_Map_ = JNIEnv.GetStaticMethodID (class_ref, "JSONifyMap", "(Ljava/util/Map;)Lorg/json/JSONObject;");
+			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				return global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (JNIEnv.CallStaticObjectMethod (class_ref, id_JSONifyMap_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 	}
 }
