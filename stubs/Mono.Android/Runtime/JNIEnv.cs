@@ -210,12 +210,18 @@ namespace Android.Runtime
 			return StartCreateInstance (type, jniCtorSignature, constructorParameters);
 		}
 
+		public static unsafe IntPtr StartCtor (Type type, string name, string jniCtorSignature, JValue* constructorParameters)
+		{
+			return StartCreateInstance (type, jniCtorSignature, constructorParameters);
+		}
+
 		// The Java-side object is complete once StartCreateInstance returns.
 		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, params JValue [] constructorParameters) {}
 		public static unsafe void FinishCreateInstance (IntPtr instance, string jniCtorSignature, JValue* constructorParameters) {}
 		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, params JValue [] constructorParameters) {}
 		public static unsafe void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, JValue* constructorParameters) {}
 		public static void FinishCtor (IntPtr instance, string jniCtorSignature, params JValue [] constructorParameters) {}
+		public static void FinishCtor () {}
 
 		// ---- fields ----
 
