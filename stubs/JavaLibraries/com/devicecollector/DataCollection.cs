@@ -28,8 +28,7 @@ namespace com.devicecollector
 
 			public string postField () => name ().ToLowerInvariant ();
 
-			public static PostElement[] values () => new[] { MERCHANT_ID, SESSION_ID, SDK_TYPE, SDK_VERSION, OS_VERSION, MOBILE_MODEL,
-				DEVICE_COOKIE, OLD_DEVICE_COOKIE, USER_COOKIE, LATITUDE, LONGITUDE, GEO_DATE, GEO_PROVIDER, ERROR_LIST };
+			public static PostElement[] values () => values<PostElement> ();
 
 			public static PostElement valueOf (string name) => valueOf<PostElement> (name);
 		}

@@ -33,7 +33,7 @@ namespace com.devicecollector
 
 			ErrorCode (string name, int ordinal) : base (name, ordinal) { }
 
-			public static ErrorCode[] values () => new[] { INVALID_MERCHANT, INVALID_SESSION, INVALID_URL, MERCHANT_CANCELLED, NO_NETWORK, RUNTIME_FAILURE };
+			public static ErrorCode[] values () => values<ErrorCode> ();
 
 			public static ErrorCode valueOf (string name) => valueOf<ErrorCode> (name);
 		}
@@ -41,7 +41,7 @@ namespace com.devicecollector
 		readonly android.app.Activity activity;
 		string merchantId, collectorUrl;
 		StatusListener listener;
-		HashSet<object> skipped = new HashSet<object> ();
+		java.util.EnumSet skipped;
 		Collection current;
 
 		public DeviceCollector (android.app.Activity activity)
@@ -52,7 +52,7 @@ namespace com.devicecollector
 		public void setMerchantId (string merchantId) => this.merchantId = merchantId;
 		public void setCollectorUrl (string collectorUrl) => this.collectorUrl = collectorUrl;
 		public void setStatusListener (StatusListener listener) => this.listener = listener;
-		public void skipCollectors (java.util.EnumSet collectors) => skipped = new HashSet<object> (collectors.elements ());
+		public void skipCollectors (java.util.EnumSet collectors) => skipped = collectors;
 
 		public void collect (string sessionId) => collect (sessionId, DEFAULT_WAIT_MS);
 
@@ -188,7 +188,7 @@ namespace com.devicecollector
 
 			bool skip (CollectorEnum collector)
 			{
-				if (!owner.skipped.Contains (collector))
+				if (owner.skipped == null || !owner.skipped.contains (collector))
 					return false;
 				data.addError (collector, SoftErrorCode.MERCHANT_SKIPPED);
 				return true;

@@ -11,7 +11,7 @@ namespace com.devicecollector.collectors
 
 		CollectorEnum (string name, int ordinal) : base (name, ordinal) { }
 
-		public static CollectorEnum[] values () => new[] { DEVICE_ID, MOBILE_DATA, GEO_LOCATION, USER_COOKIE, BROWSER_DATA };
+		public static CollectorEnum[] values () => values<CollectorEnum> ();
 
 		public static CollectorEnum valueOf (string name) => valueOf<CollectorEnum> (name);
 	}

@@ -18,7 +18,6 @@ namespace com.devicecollector.collectors
 
 			DeviceIDType (string name, int ordinal) : base (name, ordinal) { }
 
-			public static DeviceIDType[] values () => new[] { ANDROID_ID, ANDROID_SERIAL, MAC_HASH, UID };
 		}
 
 		const string DEVICE_ID_KEY = "device_id";

@@ -14,7 +14,7 @@ namespace com.devicecollector.collectors
 
 		public string postValue () => name ().ToLowerInvariant ();
 
-		public static SoftErrorCode[] values () => new[] { MERCHANT_CANCELLED, MERCHANT_SKIPPED, PERMISSION_DENIED, SERVICE_UNAVAILABLE, TIMEOUT, UNEXPECTED };
+		public static SoftErrorCode[] values () => values<SoftErrorCode> ();
 
 		public static SoftErrorCode valueOf (string name) => valueOf<SoftErrorCode> (name);
 	}
