@@ -5,6 +5,9 @@ static class Program
 	{
 		Android.Runtime.JNIEnv.Initialize ();
 		GalriNixDemo.Run ();
+		AltBeaconDemo.Run ();
 		BraintreeResourceDemo.Run ();
+		BraintreeModelDemo.Run ();
+		BraintreeCardFormDemo.Run ();
 	}
 }
