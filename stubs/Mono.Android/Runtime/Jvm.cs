@@ -390,7 +390,7 @@ namespace Android.Runtime
 			}
 			if (wrapper == null || wrapper.IsAbstract && target.IsInterface) {
 				if (target.IsInterface) {
-					var invoker = RegisterOf (target)?.Connector;
+					var invoker = RegisterOf (target)?.Connector?.Replace ('/', '+');
 					wrapper = invoker == null ? null : Type.GetType (invoker) ?? target.Assembly.GetType (invoker);
 				} else
 					wrapper = target;
@@ -574,7 +574,7 @@ namespace Android.Runtime
 			var colon = connector.IndexOf (':');
 			var owner = declaring;
 			if (colon >= 0) {
-				var typeName = connector.Substring (colon + 1);
+				var typeName = connector.Substring (colon + 1).Replace ('/', '+');
 				owner = Type.GetType (typeName) ?? declaring.Assembly.GetType (typeName.Split (',') [0].Trim ());
 				connector = connector.Substring (0, colon);
 			}
