@@ -9,5 +9,6 @@ static class Program
 		BraintreeResourceDemo.Run ();
 		BraintreeModelDemo.Run ();
 		BraintreeCardFormDemo.Run ();
+		BraintreeDeviceCollectorDemo.Run ();
 	}
 }
