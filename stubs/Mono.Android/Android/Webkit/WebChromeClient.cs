@@ -1,0 +1,11 @@
+// Stand-in for Mono.Android's Android.Webkit.WebChromeClient.
+using System;
+using Android.Runtime;
+
+namespace Android.Webkit {
+
+	[Register ("android/webkit/WebChromeClient", DoNotGenerateAcw=true)]
+	public partial class WebChromeClient : Java.Lang.Object {
+		protected WebChromeClient (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
