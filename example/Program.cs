@@ -10,5 +10,6 @@ static class Program
 		BraintreeModelDemo.Run ();
 		BraintreeThreeDSecureDemo.Run ();
 		BraintreeCardFormDemo.Run ();
+		BraintreeDeviceCollectorDemo.Run ();
 	}
 }
