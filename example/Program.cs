@@ -10,6 +10,7 @@ static class Program
 		BraintreeModelDemo.Run ();
 		BraintreeThreeDSecureDemo.Run ();
 		BraintreeCardFormDemo.Run ();
+		BraintreeDeviceCollectorDemo.Run ();
 		BraintreeDropInDemo.Run ();
 	}
 }
