@@ -1,0 +1,8 @@
+namespace org.altbeacon.beacon
+{
+	public interface BeaconConsumer
+	{
+		void onBeaconServiceConnect ();
+		android.content.Context getApplicationContext ();
+	}
+}

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace org.altbeacon.beacon.simulator
+{
+	public interface BeaconSimulator
+	{
+		IList<object> getBeacons ();
+	}
+}

@@ -1,0 +1,16 @@
+namespace android.content
+{
+	public partial class ComponentName
+	{
+		readonly string packageName, className;
+
+		public ComponentName (string packageName, string className)
+		{
+			this.packageName = packageName;
+			this.className = className;
+		}
+
+		public virtual string getPackageName () => packageName;
+		public virtual string getClassName () => className;
+	}
+}

@@ -1,0 +1,18 @@
+namespace android.os
+{
+	// Runs the task on the caller's thread when the caller executes it.
+	public abstract partial class AsyncTask
+	{
+		public abstract object doInBackground (object[] args);
+
+		public virtual void onPostExecute (object result)
+		{
+		}
+
+		public AsyncTask execute (params object[] args)
+		{
+			onPostExecute (doInBackground (args));
+			return this;
+		}
+	}
+}

@@ -1,0 +1,6 @@
+namespace android.os
+{
+	public partial class Binder : IBinder
+	{
+	}
+}

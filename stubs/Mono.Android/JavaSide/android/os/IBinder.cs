@@ -1,0 +1,6 @@
+namespace android.os
+{
+	public partial interface IBinder
+	{
+	}
+}

@@ -1,0 +1,13 @@
+namespace android.os
+{
+	public partial class Message
+	{
+		public int what;
+		public int arg1;
+		public int arg2;
+		public object obj;
+		public Handler target;
+
+		public static Message obtain (Handler h, int what) => new Message { target = h, what = what };
+	}
+}
