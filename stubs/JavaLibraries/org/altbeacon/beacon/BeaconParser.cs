@@ -10,7 +10,7 @@ namespace org.altbeacon.beacon {
 	//   m:2-3=beac  the beacon type code that must match     i:4-19  an identifier ("l" suffix: little endian)
 	//   p:24-24     the calibrated tx power                  d:25-25 a data field ("l" suffix: little endian)
 	//   s:0-1=feaa  a service uuid
-	public class BeaconParser {
+	public partial class BeaconParser {
 		static readonly Regex Term = new Regex ("^([mipds]):(\\d+)-(\\d+)([l]?)(?:=([0-9a-fA-F]+))?$");
 
 		public string mBeaconLayout;

@@ -12,6 +12,9 @@ namespace android.content
 		readonly Dictionary<string, (android.app.Service service, android.os.IBinder binder)> running = new Dictionary<string, (android.app.Service, android.os.IBinder)> ();
 		readonly Dictionary<ServiceConnection, string> connections = new Dictionary<ServiceConnection, string> ();
 
+		public virtual bool isServiceDeclared (string className) =>
+			getApplicationContext () is android.app.Application app && app.declaredServices.Contains (className);
+
 		public virtual bool bindService (Intent intent, ServiceConnection conn, int flags)
 		{
 			Context app = getApplicationContext ();
