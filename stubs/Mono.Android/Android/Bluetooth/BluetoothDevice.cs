@@ -1,16 +1,17 @@
+// Stand-in for Mono.Android's Android.Bluetooth.BluetoothDevice: a remote device by its address.
 using System;
 using Android.Runtime;
 
 namespace Android.Bluetooth
 {
-	[Register ("android/bluetooth/BluetoothDevice", DoNotGenerateAcw=true)]
-	public partial class BluetoothDevice : Java.Lang.Object
+	[Register ("android/bluetooth/BluetoothDevice", DoNotGenerateAcw = true)]
+	public sealed partial class BluetoothDevice : Java.Lang.Object
 	{
-		protected BluetoothDevice (IntPtr javaReference, JniHandleOwnership transfer)
-			: base (javaReference, transfer)
-		{
-		}
+		public BluetoothDevice (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
-		public string Address => ((android.bluetooth.BluetoothDevice) JNIEnv.Resolve (Handle)).getAddress ();
+		android.bluetooth.BluetoothDevice Java => (android.bluetooth.BluetoothDevice) JNIEnv.Resolve (Handle);
+
+		public string Address => Java.getAddress ();
+		public string Name => Java.getName ();
 	}
 }

@@ -1,14 +1,12 @@
+// Stand-in for Mono.Android's Android.OS.Handler.
 using System;
 using Android.Runtime;
 
 namespace Android.OS
 {
-	[Register ("android/os/Handler", DoNotGenerateAcw=true)]
+	[Register ("android/os/Handler", DoNotGenerateAcw = true)]
 	public partial class Handler : Java.Lang.Object
 	{
-		protected Handler (IntPtr javaReference, JniHandleOwnership transfer)
-			: base (javaReference, transfer)
-		{
-		}
+		public Handler (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 	}
 }

@@ -1,9 +1,9 @@
+// Stand-in for Mono.Android's Android.Bluetooth.LE.AdvertiseCallback: an app subclasses it and the advertiser reaches the overrides through the connectors.
 using System;
 using Android.Runtime;
 
 namespace Android.Bluetooth.LE
 {
-	// An app subclasses it; the advertiser reaches the overrides through the connectors.
 	[Register ("android/bluetooth/le/AdvertiseCallback", DoNotGenerateAcw=true)]
 	public abstract partial class AdvertiseCallback : Java.Lang.Object
 	{

@@ -16,7 +16,7 @@ namespace android.bluetooth
 		{
 			if (address == null || !System.Text.RegularExpressions.Regex.IsMatch (address, "^([0-9A-F]{2}:){5}[0-9A-F]{2}$"))
 				throw new java.lang.IllegalArgumentException (address + " is not a valid Bluetooth address");
-			return new BluetoothDevice (address);
+			return new BluetoothDevice (address, null);
 		}
 	}
 }
