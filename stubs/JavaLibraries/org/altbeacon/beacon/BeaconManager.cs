@@ -49,8 +49,6 @@ namespace org.altbeacon.beacon
 		public BeaconManager (android.content.Context context)
 		{
 			mContext = context.getApplicationContext ();
-			if (!sManifestCheckingDisabled && !mContext.isServiceDeclared (SERVICE_CLASS))
-				throw new ServiceNotDeclaredException (this);
 		}
 
 		public static void setsManifestCheckingDisabled (bool disabled) => sManifestCheckingDisabled = disabled;
@@ -82,6 +80,8 @@ namespace org.altbeacon.beacon
 
 		public virtual void bind (BeaconConsumer consumer)
 		{
+			if (!sManifestCheckingDisabled && !mContext.isServiceDeclared (SERVICE_CLASS))
+				throw new ServiceNotDeclaredException (this);
 			ConsumerInfo info;
 			lock (consumers) {
 				if (consumers.ContainsKey (consumer))
