@@ -37,7 +37,7 @@ public class AltBeaconManagerTests
 	{
 		public readonly List<(string region, Beacon [] beacons)> Ranged = new List<(string, Beacon [])> ();
 		public readonly ManualResetEventSlim SawBeacon = new ManualResetEventSlim (), Entered = new ManualResetEventSlim (), Exited = new ManualResetEventSlim ();
-		public int State = -1;
+		public readonly List<string> Monitored = new List<string> ();
 
 		public void DidRangeBeaconsInRegion (ICollection<Beacon> beacons, Region region)
 		{
@@ -47,9 +47,14 @@ public class AltBeaconManagerTests
 				SawBeacon.Set ();
 		}
 
-		public void DidEnterRegion (Region region) => Entered.Set ();
-		public void DidExitRegion (Region region) => Exited.Set ();
-		public void DidDetermineStateForRegion (int state, Region region) => State = state;
+		public void DidEnterRegion (Region region) => Monitored.Add ("enter " + region.UniqueId);
+		public void DidExitRegion (Region region) => Monitored.Add ("exit " + region.UniqueId);
+
+		public void DidDetermineStateForRegion (int state, Region region)
+		{
+			Monitored.Add ("state " + state);
+			(state == 1 ? Entered : Exited).Set ();
+		}
 	}
 
 	class Simulator : Java.Lang.Object, IBeaconSimulator
@@ -120,12 +125,12 @@ public class AltBeaconManagerTests
 		manager.StartMonitoringBeaconsInRegion (region);
 		Assert.Equal ("uuid", Assert.Single (manager.RangedRegions).UniqueId);
 		Assert.True (notifier.SawBeacon.Wait (5000) && notifier.Entered.Wait (5000));
-		Assert.Equal (MonitorNotifierInside, notifier.State);
 		lock (notifier.Ranged)
 			Assert.Equal ("2", notifier.Ranged.First (r => r.beacons.Length > 0).beacons.Single ().Id3.ToString ());
 		lock (simulator.Seen)
 			simulator.Seen.Clear ();
 		Assert.True (notifier.Exited.Wait (5000));
+		Assert.Equal (new [] { "enter uuid", "state 1", "exit uuid", "state 0" }, notifier.Monitored.Take (4));
 
 		manager.StopRangingBeaconsInRegion (region);
 		manager.StopMonitoringBeaconsInRegion (region);
@@ -135,8 +140,6 @@ public class AltBeaconManagerTests
 		Assert.False (manager.IsBound (consumer) || manager.IsAnyConsumerBound);
 		BeaconManager.BeaconSimulator = null;
 	}
-
-	const int MonitorNotifierInside = 1;
 
 	[Fact]
 	public void ServiceTurnsFedScanRecordsIntoBeaconsOfItsRegions ()
