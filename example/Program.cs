@@ -5,5 +5,6 @@ static class Program
 	{
 		Android.Runtime.JNIEnv.Initialize ();
 		GalriNixDemo.Run ();
+		AltBeaconManagerDemo.Run ();
 	}
 }
