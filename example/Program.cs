@@ -6,5 +6,6 @@ static class Program
 		Android.Runtime.JNIEnv.Initialize ();
 		GalriNixDemo.Run ();
 		AltBeaconManagerDemo.Run ();
+		AltBeaconDemo.Run ();
 	}
 }
