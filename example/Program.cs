@@ -7,5 +7,8 @@ static class Program
 		GalriNixDemo.Run ();
 		AltBeaconManagerDemo.Run ();
 		AltBeaconDemo.Run ();
+		BraintreeResourceDemo.Run ();
+		BraintreeModelDemo.Run ();
+		BraintreeCardFormDemo.Run ();
 	}
 }
