@@ -214,7 +214,6 @@ namespace org.altbeacon.beacon
 		{
 			if (data is RangingData ranging) {
 				rangeNotifier?.didRangeBeaconsInRegion (ranging.beacons, ranging.region);
-				dataRequestNotifier?.didRangeBeaconsInRegion (ranging.beacons, ranging.region);
 				return true;
 			}
 			if (data is MonitoringData monitoring && monitorNotifier != null) {

@@ -86,7 +86,7 @@ namespace org.altbeacon.beacon
 			ends.Add (mMatchingBeaconTypeCodeEndOffset.Value);
 			if (mPowerEndOffset != null)
 				ends.Add (mPowerEndOffset.Value);
-			return ends.Count == 0 ? 0 : System.Linq.Enumerable.Max (ends);
+			return System.Linq.Enumerable.Max (ends);
 		}
 	}
 }

@@ -65,7 +65,7 @@ namespace org.altbeacon.beacon
 			if (advertiser == null)
 				throw new java.lang.IllegalStateException ("This device has no LE advertiser");
 			byte[] data = mBeaconParser.getBeaconAdvertisementData (mBeacon);
-			var settings = new AdvertiseSettings (mAdvertiseMode, mAdvertiseTxPowerLevel, false);
+			var settings = new AdvertiseSettings (mAdvertiseMode, mAdvertiseTxPowerLevel);
 			var advertiseData = new AdvertiseData (mBeacon.getManufacturer (), data);
 			if (mAdvertiseCallback != null)
 				advertiser.stopAdvertising (mAdvertiseCallback);

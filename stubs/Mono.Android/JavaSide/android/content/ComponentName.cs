@@ -9,8 +9,5 @@ namespace android.content
 			this.packageName = packageName;
 			this.className = className;
 		}
-
-		public virtual string getPackageName () => packageName;
-		public virtual string getClassName () => className;
 	}
 }

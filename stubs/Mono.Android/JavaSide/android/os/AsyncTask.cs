@@ -5,13 +5,9 @@ namespace android.os
 	{
 		public abstract object doInBackground (object[] args);
 
-		public virtual void onPostExecute (object result)
-		{
-		}
-
 		public AsyncTask execute (params object[] args)
 		{
-			onPostExecute (doInBackground (args));
+			doInBackground (args);
 			return this;
 		}
 	}

@@ -7,12 +7,10 @@ namespace android.os
 		{
 		}
 
-		public virtual void dispatchMessage (Message msg) => handleMessage (msg);
-
 		public bool sendMessage (Message msg)
 		{
 			msg.target = this;
-			dispatchMessage (msg);
+			handleMessage (msg);
 			return true;
 		}
 	}

@@ -3,8 +3,6 @@ namespace android.os
 	public partial class Message
 	{
 		public int what;
-		public int arg1;
-		public int arg2;
 		public object obj;
 		public Handler target;
 

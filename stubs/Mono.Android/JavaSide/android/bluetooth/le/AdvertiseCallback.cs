@@ -2,7 +2,6 @@ namespace android.bluetooth.le
 {
 	public partial class AdvertiseCallback
 	{
-		public const int ADVERTISE_FAILED_DATA_TOO_LARGE = 1;
 		public const int ADVERTISE_FAILED_ALREADY_STARTED = 3;
 
 		public virtual void onStartSuccess (AdvertiseSettings settingsInEffect)
