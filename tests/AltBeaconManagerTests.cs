@@ -233,7 +233,11 @@ public class AltBeaconManagerTests
 	public void BindingFailsWhenTheAppDoesNotDeclareTheService ()
 	{
 		Application.DeclaredServices.Remove (ServiceName);
-		Assert.Throws<BeaconManager.ServiceNotDeclaredException> (() => Manager ().Bind (new Consumer ()));
+		try {
+			Assert.Throws<BeaconManager.ServiceNotDeclaredException> (() => Manager ().Bind (new Consumer ()));
+		} finally {
+			Application.DeclaredServices.Add (ServiceName);
+		}
 	}
 
 	[Fact]
