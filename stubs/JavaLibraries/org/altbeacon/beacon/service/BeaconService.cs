@@ -136,9 +136,9 @@ namespace org.altbeacon.beacon.service
 				ranged = new List<KeyValuePair<Region, Callback>> (rangedRegions);
 				monitored = new List<KeyValuePair<Region, MonitorState>> (monitoredRegions);
 			}
-			simulator.BeaconSimulator simulator = BeaconManager.getBeaconSimulator ();
-			if (simulator != null && simulator.getBeacons () != null)
-				foreach (object b in simulator.getBeacons ())
+			IList<object> simulated = BeaconManager.getBeaconSimulator ()?.getBeacons ();
+			if (simulated != null)
+				foreach (object b in simulated)
 					seen.Add ((Beacon) b);
 			foreach (var e in ranged) {
 				var inRegion = new List<object> ();
