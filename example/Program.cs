@@ -9,6 +9,8 @@ static class Program
 		AltBeaconDemo.Run ();
 		BraintreeResourceDemo.Run ();
 		BraintreeModelDemo.Run ();
+		BraintreeThreeDSecureDemo.Run ();
 		BraintreeCardFormDemo.Run ();
+		BraintreeDeviceCollectorDemo.Run ();
 	}
 }

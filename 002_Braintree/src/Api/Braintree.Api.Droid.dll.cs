@@ -276,6 +276,60 @@ namespace Braintree.Api {
 			get { return typeof (ThreeDSecure); }
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.braintreepayments.api']/class[@name='ThreeDSecure']/method[@name='onActivityResult' and count(parameter)=3 and parameter[1][@type='com.braintreepayments.api.BraintreeFragment'] and parameter[2][@type='int'] and parameter[3][@type='android.content.Intent']]"
+		[Register ("onActivityResult", "(Lcom/braintreepayments/api/BraintreeFragment;ILandroid/content/Intent;)V", "")]
+		public static unsafe void OnActivityResult (global::Braintree.Api.BraintreeFragment p0, int p1, global::Android.Content.Intent p2)
+		{
+			if (id_onActivityResult_Lcom_braintreepayments_api_BraintreeFragment_ILandroid_content_Intent_ == IntPtr.Zero)
+				id_onActivityResult_Lcom_braintreepayments_api_BraintreeFragment_ILandroid_content_Intent_ = JNIEnv.GetStaticMethodID (class_ref, "onActivityResult", "(Lcom/braintreepayments/api/BraintreeFragment;ILandroid/content/Intent;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				JNIEnv.CallStaticVoidMethod  (class_ref, id_onActivityResult_Lcom_braintreepayments_api_BraintreeFragment_ILandroid_content_Intent_, __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.braintreepayments.api']/class[@name='ThreeDSecure']/method[@name='performVerification' and count(parameter)=3 and parameter[1][@type='com.braintreepayments.api.BraintreeFragment'] and parameter[2][@type='com.braintreepayments.api.models.CardBuilder'] and parameter[3][@type='java.lang.String']]"
+		[Register ("performVerification", "(Lcom/braintreepayments/api/BraintreeFragment;Lcom/braintreepayments/api/models/CardBuilder;Ljava/lang/String;)V", "")]
+		public static unsafe void PerformVerification (global::Braintree.Api.BraintreeFragment p0, global::Braintree.Api.Models.CardBuilder p1, string p2)
+		{
+			if (id_performVerification_Lcom_braintreepayments_api_BraintreeFragment_Lcom_braintreepayments_api_models_CardBuilder_Ljava_lang_String_ == IntPtr.Zero)
+				id_performVerification_Lcom_braintreepayments_api_BraintreeFragment_Lcom_braintreepayments_api_models_CardBuilder_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "performVerification", "(Lcom/braintreepayments/api/BraintreeFragment;Lcom/braintreepayments/api/models/CardBuilder;Ljava/lang/String;)V");
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (native_p2);
+				JNIEnv.CallStaticVoidMethod  (class_ref, id_performVerification_Lcom_braintreepayments_api_BraintreeFragment_Lcom_braintreepayments_api_models_CardBuilder_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.braintreepayments.api']/class[@name='ThreeDSecure']/method[@name='performVerification' and count(parameter)=3 and parameter[1][@type='com.braintreepayments.api.BraintreeFragment'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String']]"
+		[Register ("performVerification", "(Lcom/braintreepayments/api/BraintreeFragment;Ljava/lang/String;Ljava/lang/String;)V", "")]
+		public static unsafe void PerformVerification (global::Braintree.Api.BraintreeFragment p0, string p1, string p2)
+		{
+			if (id_performVerification_Lcom_braintreepayments_api_BraintreeFragment_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_performVerification_Lcom_braintreepayments_api_BraintreeFragment_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "performVerification", "(Lcom/braintreepayments/api/BraintreeFragment;Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				JNIEnv.CallStaticVoidMethod  (class_ref, id_performVerification_Lcom_braintreepayments_api_BraintreeFragment_Ljava_lang_String_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
 	}
 }
 namespace Braintree.Api.Threedsecure {
@@ -557,6 +611,35 @@ namespace Braintree.Api.Threedsecure {
 
 		protected ThreeDSecureWebViewClient (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
+		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.braintreepayments.api.threedsecure']/class[@name='ThreeDSecureWebViewClient']/constructor[@name='ThreeDSecureWebViewClient' and count(parameter)=1 and parameter[1][@type='com.braintreepayments.api.threedsecure.ThreeDSecureWebViewActivity']]"
+		[Register (".ctor", "(Lcom/braintreepayments/api/threedsecure/ThreeDSecureWebViewActivity;)V", "")]
+		public unsafe ThreeDSecureWebViewClient (global::Braintree.Api.Threedsecure.ThreeDSecureWebViewActivity p0)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () != typeof (ThreeDSecureWebViewClient)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Lcom/braintreepayments/api/threedsecure/ThreeDSecureWebViewActivity;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Lcom/braintreepayments/api/threedsecure/ThreeDSecureWebViewActivity;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Lcom_braintreepayments_api_threedsecure_ThreeDSecureWebViewActivity_ == IntPtr.Zero)
+					id_ctor_Lcom_braintreepayments_api_threedsecure_ThreeDSecureWebViewActivity_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/braintreepayments/api/threedsecure/ThreeDSecureWebViewActivity;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_braintreepayments_api_threedsecure_ThreeDSecureWebViewActivity_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_braintreepayments_api_threedsecure_ThreeDSecureWebViewActivity_, __args);
+			} finally {
+			}
 		}
 
 		protected override IntPtr ThresholdClass {
