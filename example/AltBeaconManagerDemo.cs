@@ -21,14 +21,14 @@ static class AltBeaconManagerDemo
 			NewBeacon ("1"), NewBeacon ("2"),
 		};
 
-		public void OnBeaconServiceConnect () => Console.WriteLine ("beacon service connected");
+		public void OnBeaconServiceConnect () => Console.WriteLine ("AltBeacon manager: beacon service connected");
 
 		public void DidRangeBeaconsInRegion (ICollection<Beacon> beacons, Region region)
 		{
 			if (Ranged.IsSet || beacons.Count == 0)
 				return;
 			foreach (var b in beacons)
-				Console.WriteLine ($"ranged in {region.UniqueId}: {b} rssi {b.Rssi}, {b.Distance:0.00} m");
+				Console.WriteLine ($"AltBeacon manager: ranged in {region.UniqueId}: {b} rssi {b.Rssi}, {b.Distance:0.00} m");
 			Ranged.Set ();
 		}
 	}
@@ -49,14 +49,14 @@ static class AltBeaconManagerDemo
 		manager.Bind (app);
 		var region = new Region ("all beacons", null, null, null);
 		manager.StartRangingBeaconsInRegion (region);
-		Console.WriteLine (app.Ranged.Wait (5000) ? "ranging works" : "nothing ranged");
+		Console.WriteLine ("AltBeacon manager: " + (app.Ranged.Wait (5000) ? "ranging works" : "nothing ranged"));
 		manager.StopRangingBeaconsInRegion (region);
 		manager.Unbind (app);
 
 		var transmitter = new BeaconTransmitter (Application.Context, manager.BeaconParsers.First ());
 		transmitter.StartAdvertising (NewBeacon ("3"));
-		Console.WriteLine ("advertising: " + transmitter.IsStarted);
+		Console.WriteLine ("AltBeacon transmitter: advertising: " + transmitter.IsStarted);
 		transmitter.StopAdvertising ();
-		Console.WriteLine ("advertising after stop: " + transmitter.IsStarted);
+		Console.WriteLine ("AltBeacon transmitter: advertising after stop: " + transmitter.IsStarted);
 	}
 }
