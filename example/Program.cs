@@ -5,8 +5,8 @@ static class Program
 	{
 		Android.Runtime.JNIEnv.Initialize ();
 		GalriNixDemo.Run ();
-		AltBeaconManagerDemo.Run ();
 		AltBeaconDemo.Run ();
+		AltBeaconManagerDemo.Run ();
 		BraintreeResourceDemo.Run ();
 		BraintreeModelDemo.Run ();
 		BraintreeThreeDSecureDemo.Run ();
