@@ -1,4 +1,3 @@
-using System.Text.Json.Nodes;
 
 namespace com.braintreepayments.api.models
 {
@@ -7,9 +6,9 @@ namespace com.braintreepayments.api.models
 	{
 		string url;
 
-		internal static AnalyticsConfiguration fromJson (JsonObject json)
+		internal static AnalyticsConfiguration fromJson (org.json.JSONObject json)
 		{
-			return new AnalyticsConfiguration { url = JsonReader.OptString (json, "url", null) };
+			return new AnalyticsConfiguration { url = json?.optString ("url", null) };
 		}
 
 		public string getUrl () => url;

@@ -1,4 +1,3 @@
-using System.Text.Json.Nodes;
 
 namespace com.braintreepayments.api.models
 {
@@ -8,11 +7,11 @@ namespace com.braintreepayments.api.models
 		bool enabled;
 		string googleAuthorizationFingerprint;
 
-		internal static AndroidPayConfiguration fromJson (JsonObject json)
+		internal static AndroidPayConfiguration fromJson (org.json.JSONObject json)
 		{
 			return new AndroidPayConfiguration {
-				enabled = JsonReader.OptBoolean (json, "enabled"),
-				googleAuthorizationFingerprint = JsonReader.OptString (json, "googleAuthorizationFingerprint", null),
+				enabled = json != null && json.optBoolean ("enabled"),
+				googleAuthorizationFingerprint = json?.optString ("googleAuthorizationFingerprint", null),
 			};
 		}
 

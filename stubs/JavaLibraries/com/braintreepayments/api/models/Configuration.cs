@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using System.Linq;
-using System.Text.Json.Nodes;
 
 namespace com.braintreepayments.api.models
 {
@@ -26,22 +24,23 @@ namespace com.braintreepayments.api.models
 
 		public static Configuration fromJson (string configurationString)
 		{
-			JsonObject json = JsonReader.Parse (configurationString);
+			var json = new org.json.JSONObject (configurationString);
 			var configuration = new Configuration {
 				configurationString = configurationString,
-				clientApiUrl = JsonReader.GetString (json, "clientApiUrl"),
-				environment = JsonReader.GetString (json, "environment"),
-				merchantId = JsonReader.GetString (json, "merchantId"),
-				merchantAccountId = JsonReader.OptString (json, "merchantAccountId", null),
-				paypalEnabled = JsonReader.OptBoolean (json, "paypalEnabled"),
-				threeDSecureEnabled = JsonReader.OptBoolean (json, "threeDSecureEnabled"),
-				payPal = PayPalConfiguration.fromJson (JsonReader.OptObject (json, "paypal")),
-				venmo = VenmoConfiguration.fromJson (JsonReader.OptObject (json, "payWithVenmo")),
-				androidPay = AndroidPayConfiguration.fromJson (JsonReader.OptObject (json, "androidPay")),
-				analytics = AnalyticsConfiguration.fromJson (JsonReader.OptObject (json, "analytics")),
+				clientApiUrl = json.getString ("clientApiUrl"),
+				environment = json.getString ("environment"),
+				merchantId = json.getString ("merchantId"),
+				merchantAccountId = json.optString ("merchantAccountId", null),
+				paypalEnabled = json.optBoolean ("paypalEnabled"),
+				threeDSecureEnabled = json.optBoolean ("threeDSecureEnabled"),
+				payPal = PayPalConfiguration.fromJson (json.optJSONObject ("paypal")),
+				venmo = VenmoConfiguration.fromJson (json.optJSONObject ("payWithVenmo")),
+				androidPay = AndroidPayConfiguration.fromJson (json.optJSONObject ("androidPay")),
+				analytics = AnalyticsConfiguration.fromJson (json.optJSONObject ("analytics")),
 			};
-			if (json ["challenges"] is JsonArray list)
-				configuration.challenges = list.Select (c => c?.GetValue<string> ()).ToHashSet ();
+			var list = json.optJSONArray ("challenges");
+			for (int i = 0; i < (list?.length () ?? 0); i++)
+				configuration.challenges.Add (list.get (i) as string);
 			return configuration;
 		}
 

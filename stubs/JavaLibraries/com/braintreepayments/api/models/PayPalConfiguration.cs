@@ -1,4 +1,3 @@
-using System.Text.Json.Nodes;
 
 namespace com.braintreepayments.api.models
 {
@@ -9,12 +8,12 @@ namespace com.braintreepayments.api.models
 		string displayName;
 		string environment;
 
-		internal static PayPalConfiguration fromJson (JsonObject json)
+		internal static PayPalConfiguration fromJson (org.json.JSONObject json)
 		{
 			return new PayPalConfiguration {
-				clientId = JsonReader.OptString (json, "clientId", null),
-				displayName = JsonReader.OptString (json, "displayName", null),
-				environment = JsonReader.OptString (json, "environment", null),
+				clientId = json?.optString ("clientId", null),
+				displayName = json?.optString ("displayName", null),
+				environment = json?.optString ("environment", null),
 			};
 		}
 

@@ -1,4 +1,3 @@
-using System.Text.Json.Nodes;
 
 namespace com.braintreepayments.api.models
 {
@@ -7,9 +6,9 @@ namespace com.braintreepayments.api.models
 	{
 		string accessToken;
 
-		internal static VenmoConfiguration fromJson (JsonObject json)
+		internal static VenmoConfiguration fromJson (org.json.JSONObject json)
 		{
-			return new VenmoConfiguration { accessToken = JsonReader.OptString (json, "accessToken", null) };
+			return new VenmoConfiguration { accessToken = json?.optString ("accessToken", null) };
 		}
 
 		public string getAccessToken () => accessToken;
