@@ -1,4 +1,6 @@
+using System;
 using Android.App;
+using Android.Runtime;
 using Braintree.Api;
 using Braintree.Api.Interfaces;
 using Braintree.Api.Models;
@@ -42,6 +44,12 @@ public class BraintreeThreeDSecureTests
 		var response = (ThreeDSecureAuthenticationResponse) activity.ResultData.GetParcelableExtra (ThreeDSecureWebViewActivity.ExtraThreeDSecureResult);
 		Assert.True (response.IsSuccess);
 		Assert.Equal ("ending in 02", shop.Nonce.Description);
+
+		// The web view reports a page title to the chrome client that an app made for the activity.
+		var chrome = new ThreeDSecureWebChromeClient (activity);
+		JNIEnv.CallVoidMethod (chrome.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (chrome.Handle), "onReceivedTitle", "(Landroid/webkit/WebView;Ljava/lang/String;)V"),
+			new JValue (IntPtr.Zero), new JValue (JNIEnv.NewString ("Issuer page")));
+		Assert.Equal ("Issuer page", activity.Title);
 	}
 
 	[Fact]

@@ -337,8 +337,7 @@ namespace Braintree.Api.Threedsecure {
 	public class ThreeDSecureWebChromeClient : global::Android.Webkit.WebChromeClient {
 		internal new static IntPtr java_class_handle;
 		/// <summary>
-		/// This cached constructor id stays zero until a lookup is made; no constructor taking the
-		/// activity is bound in this class.
+		/// This cached constructor id stays zero until a lookup is made.
 		/// </summary>
 		static IntPtr id_ctor_Lcom_braintreepayments_api_threedsecure_ThreeDSecureWebViewActivity_;
 		internal static IntPtr class_ref {
@@ -349,6 +348,35 @@ namespace Braintree.Api.Threedsecure {
 
 		protected ThreeDSecureWebChromeClient (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
+		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.braintreepayments.api.threedsecure']/class[@name='ThreeDSecureWebChromeClient']/constructor[@name='ThreeDSecureWebChromeClient' and count(parameter)=1 and parameter[1][@type='com.braintreepayments.api.threedsecure.ThreeDSecureWebViewActivity']]"
+		[Register (".ctor", "(Lcom/braintreepayments/api/threedsecure/ThreeDSecureWebViewActivity;)V", "")]
+		public unsafe ThreeDSecureWebChromeClient (global::Braintree.Api.Threedsecure.ThreeDSecureWebViewActivity p0)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () != typeof (ThreeDSecureWebChromeClient)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Lcom/braintreepayments/api/threedsecure/ThreeDSecureWebViewActivity;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Lcom/braintreepayments/api/threedsecure/ThreeDSecureWebViewActivity;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Lcom_braintreepayments_api_threedsecure_ThreeDSecureWebViewActivity_ == IntPtr.Zero)
+					id_ctor_Lcom_braintreepayments_api_threedsecure_ThreeDSecureWebViewActivity_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/braintreepayments/api/threedsecure/ThreeDSecureWebViewActivity;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_braintreepayments_api_threedsecure_ThreeDSecureWebViewActivity_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_braintreepayments_api_threedsecure_ThreeDSecureWebViewActivity_, __args);
+			} finally {
+			}
 		}
 
 		/// <summary>
