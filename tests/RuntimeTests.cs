@@ -4,6 +4,7 @@ using Android.Content;
 using Android.OS;
 using Android.Runtime;
 using Com.Galrinix;
+using Java.Interop;
 using Xunit;
 
 public class RuntimeTests
@@ -33,6 +34,12 @@ public class RuntimeTests
 	{
 		var e = Assert.ThrowsAny<Java.Lang.Throwable> (() => GalriNixProperties.EmailsCryptType.ValueOf ("ROT13"));
 		Assert.Contains ("ROT13", e.Message);
+	}
+
+	[Fact]
+	public void CastToAnInterfaceTheObjectLacksFailsAsInvalidCast ()
+	{
+		Assert.Throws<InvalidCastException> (() => GalriNixProperties.Instance.JavaCast<IConversionDataListener> ());
 	}
 
 	[Fact]

@@ -399,7 +399,7 @@ namespace Android.Runtime
 				throw new InvalidCastException ("No wrapper for " + ClassName (javaObject.GetType ()) + " as " + target);
 			if (wrapper.IsAbstract)
 				wrapper = wrapper.Assembly.GetType (wrapper.FullName + "Invoker") ?? wrapper;
-			return (IJavaObject) Activator.CreateInstance (wrapper, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
+			return (IJavaObject) Activator.CreateInstance (wrapper, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DoNotWrapExceptions, null,
 					new object [] { ToHandle (javaObject), JniHandleOwnership.DoNotTransfer }, null);
 		}
 
