@@ -100,7 +100,7 @@ public class BraintreeCardFormTests
 	{
 		var expiry = new WatchedExpiry (new Context ());
 		Type (expiry, "9");
-		Assert.Equal (new [] { "9", "09" }, expiry.Seen);
+		Assert.Equal (new [] { "before ''", "9", "before '9'", "09" }, expiry.Seen);
 		Assert.Equal ("09", expiry.Month);
 	}
 
@@ -109,6 +109,12 @@ public class BraintreeCardFormTests
 		public readonly System.Collections.Generic.List<string> Seen = new System.Collections.Generic.List<string> ();
 
 		public WatchedExpiry (Context context) : base (context) {}
+
+		public override void BeforeTextChanged (Java.Lang.ICharSequence text, int start, int count, int after)
+		{
+			Seen.Add ("before '" + text + "'");
+			base.BeforeTextChanged (text, start, count, after);
+		}
 
 		public override void AfterTextChanged (Android.Text.IEditable text)
 		{
