@@ -61,6 +61,7 @@ public class BraintreeDropInTests
 		request.WriteToParcel (parcel, 0);
 		parcel.SetDataPosition (0);
 		var copy = (PaymentRequest) PaymentRequest.Creator.CreateFromParcel (parcel);
+		Assert.ThrowsAny<Java.Lang.Throwable> (() => PaymentRequest.Creator.CreateFromParcel (Parcel.Obtain ()));
 
 		var dropIn = Start (copy);
 

@@ -81,13 +81,15 @@ namespace Android.OS
 	[Register ("android/os/Parcelable$Creator", DoNotGenerateAcw = true)]
 	internal sealed class IParcelableCreatorInvoker : Java.Lang.Object, IParcelableCreator
 	{
-		public IParcelableCreatorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+		static IntPtr id_createFromParcel_Landroid_os_Parcel_;
 
-		android.os.Parcelable.Creator Java => (android.os.Parcelable.Creator) JNIEnv.Resolve (Handle);
+		public IParcelableCreatorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
 		public Java.Lang.Object CreateFromParcel (Parcel source)
 		{
-			return GetObject<Java.Lang.Object> (JNIEnv.ToHandle (Java.createFromParcel ((android.os.Parcel) JNIEnv.Resolve (source.Handle))), JniHandleOwnership.DoNotTransfer);
+			if (id_createFromParcel_Landroid_os_Parcel_ == IntPtr.Zero)
+				id_createFromParcel_Landroid_os_Parcel_ = JNIEnv.GetMethodID (JNIEnv.FindClass ("android/os/Parcelable$Creator"), "createFromParcel", "(Landroid/os/Parcel;)Ljava/lang/Object;");
+			return GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_createFromParcel_Landroid_os_Parcel_, new JValue (source)), JniHandleOwnership.TransferLocalRef);
 		}
 
 		public Java.Lang.Object [] NewArray (int size) => new Java.Lang.Object [size];
