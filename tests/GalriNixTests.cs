@@ -32,6 +32,7 @@ public class GalriNixTests
 		p.SetReferrer ("utm_source=test");
 		p.SaveProperties (Application.Context);
 		p.Set ("launches", 4);
+		p.SetReferrer ("changed");
 		p.LoadProperties (Application.Context);
 		Assert.Equal (3, p.GetInt ("launches", 0));
 		Assert.Equal (new [] { "web", "store" }, p.GetStringArray ("channels"));

@@ -87,6 +87,7 @@ namespace com.galrinix
 		/// <summary>Reads back what saveProperties wrote; values set since then are replaced.</summary>
 		public virtual void loadProperties (android.content.Context context)
 		{
+			referrer = context.getSharedPreferences (PreferencesName, 0).getString (ReferrerKey, referrer);
 			var json = context.getSharedPreferences (PreferencesName, 0).getString (SavedPropertiesKey, null);
 			if (json == null)
 				return;
