@@ -216,9 +216,12 @@ public class AltBeaconTests
 		Thread.Sleep (20);
 		stats.Log (beacon);
 		stats.NewSampleInterval ();
+		Assert.Null (stats.Samples [1].FirstDetectionTime);
+		Assert.Null (stats.Samples [1].LastDetectionTime);
 		stats.Log (beacon);
 
 		var samples = stats.Samples;
+		Assert.Null (samples [1].SampleStopTime);
 		Assert.Equal (2, samples.Count);
 		Assert.Equal (2, samples [0].DetectionCount);
 		Assert.True (samples [0].MaxMillisBetweenDetections >= 20);

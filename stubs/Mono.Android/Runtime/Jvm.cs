@@ -38,7 +38,7 @@ namespace Android.Runtime
 			{ typeof (double?), "java/lang/Double" },
 			{ typeof (float?), "java/lang/Float" },
 			{ typeof (bool?), "java/lang/Boolean" },
-			{ typeof (DateTime), "java/util/Date" },
+			{ typeof (DateTime?), "java/util/Date" },
 			{ typeof (IList<object>), "java/util/List" },
 			{ typeof (List<object>), "java/util/ArrayList" },
 			{ typeof (ICollection<object>), "java/util/Collection" },
@@ -51,7 +51,7 @@ namespace Android.Runtime
 		static readonly Dictionary<string, Type> byName = builtin.ToDictionary (p => p.Value, p => p.Key);
 		static readonly Dictionary<Type, string> boxes = new Dictionary<Type, string> {
 			{ typeof (int), "java/lang/Integer" }, { typeof (long), "java/lang/Long" }, { typeof (double), "java/lang/Double" },
-			{ typeof (float), "java/lang/Float" }, { typeof (bool), "java/lang/Boolean" },
+			{ typeof (float), "java/lang/Float" }, { typeof (bool), "java/lang/Boolean" }, { typeof (DateTime), "java/util/Date" },
 		};
 
 		// ---- handles ----

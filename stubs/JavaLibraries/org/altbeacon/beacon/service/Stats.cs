@@ -68,10 +68,10 @@ namespace org.altbeacon.beacon.service {
 			DateTime now = DateTime.UtcNow;
 			RollSampleIfNeeded (now);
 			mSample.detectionCount++;
-			if (mSample.firstDetectionTime == default (DateTime))
+			if (mSample.firstDetectionTime == null)
 				mSample.firstDetectionTime = now;
-			if (mSample.lastDetectionTime != default (DateTime)) {
-				long gap = (long) (now - mSample.lastDetectionTime).TotalMilliseconds;
+			if (mSample.lastDetectionTime != null) {
+				long gap = (long) (now - mSample.lastDetectionTime.Value).TotalMilliseconds;
 				if (gap > mSample.maxMillisBetweenDetections)
 					mSample.maxMillisBetweenDetections = gap;
 			}
@@ -80,18 +80,18 @@ namespace org.altbeacon.beacon.service {
 
 		void RollSampleIfNeeded (DateTime now)
 		{
-			if (mSample == null || (mSampleIntervalMillis > 0 && (now - mSample.sampleStartTime).TotalMilliseconds >= mSampleIntervalMillis))
+			if (mSample == null || (mSampleIntervalMillis > 0 && (now - mSample.sampleStartTime.Value).TotalMilliseconds >= mSampleIntervalMillis))
 				newSampleInterval ();
 		}
 
 		public class Sample {
 			public long detectionCount;
 			public long maxMillisBetweenDetections;
-			// java.util.Date fields; a time not reached yet stays at DateTime's default.
-			public DateTime firstDetectionTime;
-			public DateTime lastDetectionTime;
-			public DateTime sampleStartTime;
-			public DateTime sampleStopTime;
+			// java.util.Date fields; a time not reached yet is null.
+			public DateTime? firstDetectionTime;
+			public DateTime? lastDetectionTime;
+			public DateTime? sampleStartTime;
+			public DateTime? sampleStopTime;
 		}
 	}
 }
