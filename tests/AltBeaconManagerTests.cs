@@ -17,6 +17,7 @@ using Xunit;
 public class AltBeaconManagerTests
 {
 	const string Layout = "m:2-3=beac,i:4-19,i:20-21,i:22-23,p:24-24,d:25-25";
+	const string ServiceLayout = "s:0-1=feaa,m:2-2=00,p:3-3:-41,i:4-13,i:14-19";
 	const string Uuid = "2f234454-cf6d-4a0f-adf2-f4911ba9ffa6";
 	const string ServiceName = "org.altbeacon.beacon.service.BeaconService";
 
@@ -80,7 +81,8 @@ public class AltBeaconManagerTests
 	{
 		var manager = BeaconManager.GetInstanceForApplication (Application.Context);
 		if (manager.BeaconParsers.Count == 0)
-			manager.BeaconParsers.Add (new BeaconParser ().SetBeaconLayout (Layout));
+			foreach (var layout in new [] { Layout, ServiceLayout })
+				manager.BeaconParsers.Add (new BeaconParser ().SetBeaconLayout (layout));
 		return manager;
 	}
 

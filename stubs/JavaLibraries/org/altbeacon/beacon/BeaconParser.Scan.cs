@@ -44,7 +44,7 @@ namespace org.altbeacon.beacon
 				beacon.mDataFields.Add (value);
 			}
 			if (mPowerStartOffset != null)
-				beacon.mTxPower = (sbyte) adv [mPowerStartOffset.Value];
+				beacon.mTxPower = (sbyte) adv [mPowerStartOffset.Value] + mPowerCorrection;
 			beacon.mRssi = rssi;
 			beacon.mBeaconTypeCode = (int) mMatchingBeaconTypeCode.Value;
 			beacon.mManufacturer = adv [0] | adv [1] << 8;

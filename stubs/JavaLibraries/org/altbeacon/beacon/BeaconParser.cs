@@ -6,12 +6,13 @@ using System.Text.RegularExpressions;
 namespace org.altbeacon.beacon {
 
 	// Reads a beacon layout: comma-separated terms giving byte offsets (start-end, inclusive) in a
-	// manufacturer advertisement, bytes 0-1 being the manufacturer code:
+	// manufacturer advertisement, bytes 0-1 being the manufacturer code (with an s: term, in the
+	// service data of a 16-bit service uuid, bytes 0-1 being that uuid):
 	//   m:2-3=beac  the beacon type code that must match     i:4-19  an identifier ("l" suffix: little endian)
 	//   p:24-24     the calibrated tx power                  d:25-25 a data field ("l" suffix: little endian)
-	//   s:0-1=feaa  a service uuid
+	//   p:3-3:-41   the same, -41 added to it                s:0-1=feaa  the service uuid that must match
 	public partial class BeaconParser {
-		static readonly Regex Term = new Regex ("^([mipds]):(\\d+)-(\\d+)([l]?)(?:=([0-9a-fA-F]+))?$");
+		static readonly Regex Term = new Regex ("^([mipds]):(\\d+)-(\\d+)([l]?)(?:=([0-9a-fA-F]+))?(?::(-?\\d+))?$");
 
 		public string mBeaconLayout;
 		public long? mMatchingBeaconTypeCode;
@@ -22,6 +23,7 @@ namespace org.altbeacon.beacon {
 		public int? mServiceUuidEndOffset;
 		public int? mPowerStartOffset;
 		public int? mPowerEndOffset;
+		public int mPowerCorrection;
 		public List<int> mIdentifierStartOffsets = new List<int> ();
 		public List<int> mIdentifierEndOffsets = new List<int> ();
 		public List<bool> mIdentifierLittleEndianFlags = new List<bool> ();
@@ -74,6 +76,7 @@ namespace org.altbeacon.beacon {
 				case 'p':
 					parser.mPowerStartOffset = start;
 					parser.mPowerEndOffset = end;
+					parser.mPowerCorrection = match.Groups [6].Success ? int.Parse (match.Groups [6].Value, CultureInfo.InvariantCulture) : 0;
 					break;
 				}
 			}
@@ -91,6 +94,7 @@ namespace org.altbeacon.beacon {
 			mServiceUuidEndOffset = parser.mServiceUuidEndOffset;
 			mPowerStartOffset = parser.mPowerStartOffset;
 			mPowerEndOffset = parser.mPowerEndOffset;
+			mPowerCorrection = parser.mPowerCorrection;
 			mIdentifierStartOffsets = parser.mIdentifierStartOffsets;
 			mIdentifierEndOffsets = parser.mIdentifierEndOffsets;
 			mIdentifierLittleEndianFlags = parser.mIdentifierLittleEndianFlags;
