@@ -98,6 +98,9 @@ public class AltBeaconManagerTests
 		return new byte [] { 2, 1, 6, (byte) (adv.Count + 1), 0xff }.Concat (adv).ToArray ();
 	}
 
+	// Flags, the service uuid list (0xfeaa), then its service data in ServiceLayout: type 00, power -21, two ids.
+	static readonly byte [] ServiceDataRecord = Convert.FromHexString ("020106" + "0303aafe" + "1516aafe00eb" + "00112233445566778899" + "a1a2a3a4a5a6");
+
 	static BeaconService StartedService ()
 	{
 		var service = new BeaconService ();
@@ -154,10 +157,16 @@ public class AltBeaconManagerTests
 
 		var scanner = service.JavaCast<ICycledLeScanCallback> ();
 		scanner.OnLeScan (BluetoothAdapter.DefaultAdapter.GetRemoteDevice ("00:11:22:33:44:55"), -71, ScanRecord (9));
+		scanner.OnLeScan (BluetoothAdapter.DefaultAdapter.GetRemoteDevice ("66:77:88:99:AA:BB"), -65, ServiceDataRecord);
 		scanner.OnCycleEnd ();
 		service.StopRangingBeaconsInRegion (region);
 
-		var beacon = Assert.Single (Assert.Single (notifier.Ranged).beacons);
+		var beacons = Assert.Single (notifier.Ranged).beacons;
+		Assert.Equal (2, beacons.Length);
+		Assert.Equal (0xfeaa, beacons [1].ServiceUuid);
+		Assert.Equal (-62, beacons [1].TxPower);
+		Assert.Equal ("0xa1a2a3a4a5a6", beacons [1].Id2.ToString ());
+		var beacon = beacons [0];
 		Assert.Equal (Uuid, beacon.Id1.ToString ());
 		Assert.Equal ("9", beacon.Id3.ToString ());
 		Assert.Equal (-71, beacon.Rssi);

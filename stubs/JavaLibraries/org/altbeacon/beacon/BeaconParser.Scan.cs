@@ -5,16 +5,19 @@ namespace org.altbeacon.beacon
 {
 	// Scan records and advertisements in the parser's layout. A scan record is a run of advertising
 	// structures (length, type, data); the layout's offsets apply to the data of a manufacturer
-	// specific structure (type 0xff), whose bytes 0-1 are the manufacturer code, little endian.
+	// specific structure (type 0xff), whose bytes 0-1 are the manufacturer code, little endian, or, for
+	// a layout with a service uuid, to a 16-bit service uuid's service data (type 0x16), whose bytes 0-1
+	// are that uuid, little endian.
 	public partial class BeaconParser
 	{
 		const int MANUFACTURER_SPECIFIC_DATA = 0xff;
+		const int SERVICE_DATA_16_BIT_UUID = 0x16;
 
 		public virtual Beacon fromScanData (byte[] scanData, int rssi, android.bluetooth.BluetoothDevice device)
 		{
 			for (int pos = 0; pos < scanData.Length && scanData [pos] != 0; pos += scanData [pos] + 1) {
 				int length = scanData [pos];
-				if (pos + length >= scanData.Length || scanData [pos + 1] != MANUFACTURER_SPECIFIC_DATA)
+				if (pos + length >= scanData.Length || scanData [pos + 1] != (mServiceUuid == null ? MANUFACTURER_SPECIFIC_DATA : SERVICE_DATA_16_BIT_UUID))
 					continue;
 				var advertisement = new byte [length - 1];
 				Array.Copy (scanData, pos + 2, advertisement, 0, advertisement.Length);
@@ -27,7 +30,7 @@ namespace org.altbeacon.beacon
 
 		Beacon FromAdvertisement (byte[] adv, int rssi, android.bluetooth.BluetoothDevice device)
 		{
-			if (mMatchingBeaconTypeCode == null || mServiceUuid != null || adv.Length <= LastOffset ())
+			if (mMatchingBeaconTypeCode == null || adv.Length <= LastOffset () || mServiceUuid != null && (adv [0] | adv [1] << 8) != mServiceUuid)
 				return null;
 			byte[] typeCode = getBeaconTypeCodeBytes ();
 			for (int i = 0; i < typeCode.Length; i++)
@@ -47,7 +50,10 @@ namespace org.altbeacon.beacon
 				beacon.mTxPower = (sbyte) adv [mPowerStartOffset.Value] + mPowerCorrection;
 			beacon.mRssi = rssi;
 			beacon.mBeaconTypeCode = (int) mMatchingBeaconTypeCode.Value;
-			beacon.mManufacturer = adv [0] | adv [1] << 8;
+			if (mServiceUuid != null)
+				beacon.mServiceUuid = adv [0] | adv [1] << 8;
+			else
+				beacon.mManufacturer = adv [0] | adv [1] << 8;
 			beacon.mBluetoothAddress = device?.getAddress ();
 			beacon.mBluetoothName = device?.getName ();
 			return beacon;
