@@ -74,15 +74,15 @@ public class BraintreeDropInTests
 	{
 		var dropIn = Start (new PaymentRequest ().ClientToken ("client-token").Amount ("10.00"));
 
-		Type (dropIn, "4111111111111111", ImeAction.Next);
+		Type (dropIn, "378282246310005", ImeAction.Next);
 		Type (dropIn, "1230", ImeAction.Next);
-		Type (dropIn, "123", ImeAction.Next);
+		Type (dropIn, "7373", ImeAction.Next);
 		Type (dropIn, "60606", ImeAction.Done);
 
 		Assert.Equal (Result.Ok, dropIn.ResultCode);
 		var nonce = (PaymentMethodNonce) dropIn.ResultData.GetParcelableExtra (BraintreePaymentActivity.ExtraPaymentMethodNonce);
 		Assert.Equal (dropIn.Created.Nonce, nonce.Nonce);
-		Assert.Equal ("Visa", nonce.TypeLabel);
+		Assert.Equal (PaymentMethodType.Amex, PaymentMethodType.ForType (nonce.TypeLabel));
 	}
 
 	[Fact]

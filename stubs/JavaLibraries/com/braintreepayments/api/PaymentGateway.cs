@@ -4,11 +4,13 @@
 // authenticated), and serves the authentication pages over HTTP on the host setting (127.0.0.1).
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Text.Json;
 using System.Text.Json.Nodes;
+using System.Text.RegularExpressions;
 using System.Threading;
 
 namespace com.braintreepayments.api {
@@ -83,9 +85,17 @@ namespace com.braintreepayments.api {
 			return new models.ThreeDSecureLookup (CardNonce (nonce, number), baseUrl + "acs", md, baseUrl + "term", Convert.ToBase64String (Encoding.UTF8.GetBytes (md + ":" + amount)));
 		}
 
+		// Card brands by their numbers' leading digits (IIN ranges), named as the drop-in's payment method types.
+		static readonly (string name, string digits) [] brands = {
+			("Visa", "^4"), ("MasterCard", "^(5[1-5]|222[1-9]|22[3-9]|2[3-6]|27[01]|2720)"), ("American Express", "^3[47]"),
+			("Diners", "^3(0[0-59]|[689])"), ("JCB", "^35(2[89]|[3-8])"), ("Discover", "^6(011|5|4[4-9]|22(12[6-9]|1[3-9]|[2-8]|9[01]|92[0-5]))"),
+			("Maestro", "^(5018|5020|5038|5893|6304|6759|676[1-3])"),
+		};
+
 		static models.CardNonce CardNonce (string nonce, string number)
 		{
-			return new models.CardNonce (nonce, "ending in " + number.Substring (number.Length - 2), number [0] == '4' ? "Visa" : number [0] == '5' ? "MasterCard" : "Card");
+			string brand = brands.FirstOrDefault (b => Regex.IsMatch (number, b.digits)).name ?? "Card";
+			return new models.CardNonce (nonce, "ending in " + number.Substring (number.Length - 2), brand);
 		}
 
 		void Serve ()
