@@ -76,6 +76,7 @@ public class BraintreeDropInTests
 
 		Type (dropIn, "378282246310005", ImeAction.Next);
 		Type (dropIn, "1230", ImeAction.Next);
+		var cid = (EditText) dropIn.CurrentFocus;
 		Type (dropIn, "7373", ImeAction.Next);
 		Type (dropIn, "60606", ImeAction.Done);
 
@@ -83,6 +84,7 @@ public class BraintreeDropInTests
 		var nonce = (PaymentMethodNonce) dropIn.ResultData.GetParcelableExtra (BraintreePaymentActivity.ExtraPaymentMethodNonce);
 		Assert.Equal (dropIn.Created.Nonce, nonce.Nonce);
 		Assert.Equal (PaymentMethodType.Amex, PaymentMethodType.ForType (nonce.TypeLabel));
+		Assert.Equal ("7373", cid.Text);
 	}
 
 	[Fact]

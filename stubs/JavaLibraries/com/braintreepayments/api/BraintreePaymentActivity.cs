@@ -2,9 +2,11 @@ using System.Collections.Generic;
 using android.app;
 using android.content;
 using android.os;
+using android.text;
 using android.widget;
 using com.braintreepayments.api.interfaces;
 using com.braintreepayments.api.models;
+using com.braintreepayments.cardform.utils;
 using com.braintreepayments.cardform.view;
 
 namespace com.braintreepayments.api
@@ -80,6 +82,7 @@ namespace com.braintreepayments.api
 			mExpiration = new MonthYearEditText (this);
 			mCvv = new CvvEditText (this);
 			mPostalCode = new PostalCodeEditText (this);
+			mCardNumber.addTextChangedListener (new CardNumberWatcher (mCvv));
 			var fields = new EditText [] { mCardNumber, mExpiration, mCvv, mPostalCode };
 			for (int i = 0; i < fields.Length; i++) {
 				var next = i + 1 < fields.Length ? fields [i + 1] : null;
@@ -104,6 +107,25 @@ namespace com.braintreepayments.api
 					return true;
 				}
 				return false;
+			}
+		}
+
+		// Gives the CVV field the card type the number shows: AMEX (4 digits) for an American Express
+		// number, else the 3-digit default.
+		sealed class CardNumberWatcher : TextWatcher
+		{
+			readonly CvvEditText cvv;
+
+			public CardNumberWatcher (CvvEditText cvv) { this.cvv = cvv; }
+
+			public void beforeTextChanged (IEnumerable<char> s, int start, int count, int after) {}
+
+			public void onTextChanged (IEnumerable<char> s, int start, int before, int count) {}
+
+			public void afterTextChanged (Editable s)
+			{
+				string number = s.ToString ();
+				cvv.setCardType (number.StartsWith ("34") || number.StartsWith ("37") ? CardType.AMEX : null);
 			}
 		}
 
