@@ -103,19 +103,20 @@ public class BraintreeModelTests
 	[Fact]
 	public void ListenersCrossBothWays ()
 	{
-		// Java calls the app's listeners: the test plays the Java caller.
+		// The fragment fetches its merchant's configuration and hands it to a listener added later.
 		var listener = new AppListener ();
-		var configuration = Configuration.FromJson (FullConfiguration);
+		Braintree.Api.BraintreeFragment.NewInstance (new Android.App.Activity (), "sandbox_k1_m1").AddListener (listener);
+		Assert.Equal ("m1", listener.Configuration.MerchantId);
+
+		// Java calls the app's other listeners: the test plays the Java caller.
 		IntPtr nonceClass = JNIEnv.FindClass ("com/braintreepayments/api/models/CardNonce");
 		IntPtr nonce = JNIEnv.NewObject (nonceClass, JNIEnv.GetMethodID (nonceClass, "<init>", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V"),
 			new JValue (JNIEnv.NewString ("nonce-1")), new JValue (JNIEnv.NewString ("ending in 11")), new JValue (JNIEnv.NewString ("Visa")));
 
 		IntPtr cls = JNIEnv.GetObjectClass (listener.Handle);
-		JNIEnv.CallVoidMethod (listener.Handle, JNIEnv.GetMethodID (cls, "onConfigurationFetched", "(Lcom/braintreepayments/api/models/Configuration;)V"), new JValue (configuration));
 		JNIEnv.CallVoidMethod (listener.Handle, JNIEnv.GetMethodID (cls, "onCancel", "(I)V"), new JValue (42));
 		JNIEnv.CallVoidMethod (listener.Handle, JNIEnv.GetMethodID (cls, "onPaymentMethodNonceCreated", "(Lcom/braintreepayments/api/models/PaymentMethodNonce;)V"), new JValue (nonce));
 
-		Assert.Same (configuration, listener.Configuration);
 		Assert.Equal (42, listener.CancelledRequest);
 		Assert.Equal ("nonce-1", listener.Nonce.Nonce);
 		Assert.Equal ("Visa", listener.Nonce.TypeLabel);

@@ -4,15 +4,18 @@ using com.braintreepayments.api.models;
 
 namespace com.braintreepayments.api {
 
-	// The app's handle on the library inside its activity: it keeps the authorization, hands
-	// results to the app's listeners, and receives the results of the activities it starts.
+	// The app's handle on the library inside its activity: it keeps the authorization and the
+	// merchant's configuration fetched for it, hands results to the app's listeners, and receives
+	// the results of the activities it starts.
 	public partial class BraintreeFragment : android.app.Fragment {
 		readonly string authorization;
+		readonly Configuration configuration;
 		readonly List<BraintreeListener> listeners = new List<BraintreeListener> ();
 
 		BraintreeFragment (string authorization)
 		{
 			this.authorization = authorization;
+			configuration = Configuration.fromJson (PaymentGateway.get ().configuration (authorization));
 		}
 
 		public static BraintreeFragment newInstance (android.app.Activity activity, string authorization)
@@ -30,6 +33,7 @@ namespace com.braintreepayments.api {
 		{
 			if (!listeners.Contains (listener))
 				listeners.Add (listener);
+			(listener as ConfigurationListener)?.onConfigurationFetched (configuration);
 		}
 
 		public virtual void postCallback (PaymentMethodNonce nonce)

@@ -45,6 +45,19 @@ namespace com.braintreepayments.api {
 			new Thread (Serve) { IsBackground = true }.Start ();
 		}
 
+		// A tokenization key reads environment_id_merchantId; any other authorization is a client token.
+		static Match TokenizationKey (string authorization) => Regex.Match (authorization, "^([a-z]+)_[a-zA-Z0-9]+_([a-zA-Z0-9_]+)$");
+
+		// The merchant's configuration for an authorization, as JSON: a tokenization key names its
+		// environment and merchant; a client token is for the gateway's own sandbox merchant.
+		public string configuration (string authorization)
+		{
+			var key = TokenizationKey (authorization);
+			string merchantId = key.Success ? key.Groups [2].Value : "gateway_merchant";
+			return JsonSerializer.Serialize (new { clientApiUrl = baseUrl + "merchants/" + merchantId + "/client_api",
+				environment = key.Success ? key.Groups [1].Value : "sandbox", merchantId, challenges = new [] { "cvv", "postal_code" } });
+		}
+
 		// Checks the card a builder carries (its JSON body) and issues a nonce for it.
 		public models.CardNonce tokenize (models.CardBuilder builder)
 		{
