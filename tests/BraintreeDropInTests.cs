@@ -19,6 +19,7 @@ public class BraintreeDropInTests
 	class RecordingDropIn : BraintreePaymentActivity
 	{
 		public PaymentMethodNonce Created;
+		public System.Collections.Generic.IList<PaymentMethodNonce> Saved;
 		public string Error;
 
 		public string Auth => Authorization;
@@ -27,6 +28,12 @@ public class BraintreeDropInTests
 		{
 			Created = p0;
 			base.OnPaymentMethodNonceCreated (p0);
+		}
+
+		public override void OnPaymentMethodNoncesUpdated (System.Collections.Generic.IList<PaymentMethodNonce> p0)
+		{
+			Saved = p0;
+			base.OnPaymentMethodNoncesUpdated (p0);
 		}
 
 		public override void OnError (Java.Lang.Exception p0)
@@ -72,7 +79,7 @@ public class BraintreeDropInTests
 	[Fact]
 	public void CardEnteredInTheDropInComesBackAsANonce ()
 	{
-		var dropIn = Start (new PaymentRequest ().ClientToken ("client-token").Amount ("10.00"));
+		var dropIn = Start (new PaymentRequest ().ClientToken ("returning-customer").Amount ("10.00"));
 
 		Type (dropIn, "378282246310005", ImeAction.Next);
 		Type (dropIn, "1230", ImeAction.Next);
@@ -85,6 +92,14 @@ public class BraintreeDropInTests
 		Assert.Equal (dropIn.Created.Nonce, nonce.Nonce);
 		Assert.Equal (PaymentMethodType.Amex, PaymentMethodType.ForType (nonce.TypeLabel));
 		Assert.Equal ("7373", cid.Text);
+
+		// The customer comes back: the saved card is offered, and picking it ends the drop-in with it.
+		var again = Start (new PaymentRequest ().ClientToken ("returning-customer"));
+		Assert.Equal (nonce.Nonce, Assert.Single (again.Saved).Nonce);
+		var saved = (TextView) again.CurrentFocus;
+		Assert.Equal ("American Express ending in 05", saved.Text);
+		saved.OnEditorAction (ImeAction.Done);
+		Assert.Equal (nonce.Nonce, ((PaymentMethodNonce) again.ResultData.GetParcelableExtra (BraintreePaymentActivity.ExtraPaymentMethodNonce)).Nonce);
 	}
 
 	[Fact]

@@ -8,7 +8,7 @@ namespace com.braintreepayments.api {
 	// merchant's configuration fetched for it, hands results to the app's listeners, and receives
 	// the results of the activities it starts.
 	public partial class BraintreeFragment : android.app.Fragment {
-		readonly string authorization;
+		internal readonly string authorization;
 		readonly Configuration configuration;
 		readonly List<BraintreeListener> listeners = new List<BraintreeListener> ();
 
@@ -40,6 +40,14 @@ namespace com.braintreepayments.api {
 		{
 			foreach (var listener in listeners.ToArray ())
 				(listener as PaymentMethodNonceCreatedListener)?.onPaymentMethodNonceCreated (nonce);
+		}
+
+		// Asks the gateway for the customer's saved payment methods and posts them to the listeners.
+		public virtual void fetchPaymentMethodNonces ()
+		{
+			var paymentMethodNonces = PaymentGateway.get ().paymentMethods (authorization);
+			foreach (var listener in listeners.ToArray ())
+				(listener as PaymentMethodNoncesUpdatedListener)?.onPaymentMethodNoncesUpdated (paymentMethodNonces);
 		}
 
 		public virtual void postCallback (java.lang.Exception error)

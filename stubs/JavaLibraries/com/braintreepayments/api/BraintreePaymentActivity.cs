@@ -12,8 +12,8 @@ using com.braintreepayments.cardform.view;
 namespace com.braintreepayments.api
 {
 	// The drop-in: the host starts it with a payment request's intent. It shows a loading view, then
-	// a card form; the card entered there goes through the gateway to a nonce, and the activity
-	// finishes with that nonce, or with a cancel or error result.
+	// the customer's saved payment methods to pick from, or a card form whose card goes through the
+	// gateway to a nonce; the activity finishes with the nonce, or with a cancel or error result.
 	public partial class BraintreePaymentActivity : Activity, PaymentMethodNonceCreatedListener, PaymentMethodNoncesUpdatedListener, BraintreeCancelListener, BraintreeErrorListener
 	{
 		public const string EXTRA_CLIENT_TOKEN = "com.braintreepayments.api.dropin.EXTRA_CLIENT_TOKEN";
@@ -57,7 +57,7 @@ namespace com.braintreepayments.api
 				onError (e);
 				return;
 			}
-			showAddPaymentMethodView ();
+			mBraintreeFragment.fetchPaymentMethodNonces ();
 		}
 
 		// The request's client token (or one passed on its own), else its tokenization key.
@@ -86,24 +86,24 @@ namespace com.braintreepayments.api
 			var fields = new EditText [] { mCardNumber, mExpiration, mCvv, mPostalCode };
 			for (int i = 0; i < fields.Length; i++) {
 				var next = i + 1 < fields.Length ? fields [i + 1] : null;
-				fields [i].setOnEditorActionListener (new FieldAction (this, next));
+				fields [i].setOnEditorActionListener (new FieldAction (next, next == null ? submitCard : null));
 			}
 			mCardNumber.requestFocus ();
 		}
 
 		sealed class FieldAction : TextView.OnEditorActionListener
 		{
-			readonly BraintreePaymentActivity activity;
-			readonly EditText next;
+			readonly TextView next;
+			readonly System.Action done;
 
-			public FieldAction (BraintreePaymentActivity activity, EditText next) { this.activity = activity; this.next = next; }
+			public FieldAction (TextView next, System.Action done) { this.next = next; this.done = done; }
 
 			public bool onEditorAction (TextView view, int actionId)
 			{
 				if (actionId == android.view.inputmethod.EditorInfo.IME_ACTION_NEXT && next != null)
 					return next.requestFocus ();
-				if (actionId == android.view.inputmethod.EditorInfo.IME_ACTION_DONE && next == null) {
-					activity.submitCard ();
+				if (actionId == android.view.inputmethod.EditorInfo.IME_ACTION_DONE && done != null) {
+					done ();
 					return true;
 				}
 				return false;
@@ -154,9 +154,25 @@ namespace com.braintreepayments.api
 		public virtual void onPaymentMethodNoncesUpdated (IList<object> paymentMethodNonces)
 		{
 			if (paymentMethodNonces.Count > 0)
-				mVisibleView = StubbedView.SELECT_VIEW;
+				showSelectPaymentMethodView (paymentMethodNonces);
 			else
 				showAddPaymentMethodView ();
+		}
+
+		// One view for each saved payment method, the first focused: the editor action NEXT moves to
+		// the following one, DONE picks the focused one.
+		void showSelectPaymentMethodView (IList<object> paymentMethodNonces)
+		{
+			mVisibleView = StubbedView.SELECT_VIEW;
+			TextView next = null;
+			for (int i = paymentMethodNonces.Count - 1; i >= 0; i--) {
+				var nonce = (PaymentMethodNonce) paymentMethodNonces [i];
+				var view = new TextView (this);
+				view.append (nonce.getTypeLabel () + " " + nonce.getDescription ());
+				view.setOnEditorActionListener (new FieldAction (next, () => finalizeSelection (nonce)));
+				next = view;
+			}
+			next.requestFocus ();
 		}
 
 		public virtual void onPaymentMethodNonceCreated (PaymentMethodNonce paymentMethodNonce)

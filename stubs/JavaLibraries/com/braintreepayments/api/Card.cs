@@ -9,7 +9,7 @@ namespace com.braintreepayments.api
 		{
 			CardNonce nonce;
 			try {
-				nonce = PaymentGateway.get ().tokenize (cardBuilder);
+				nonce = PaymentGateway.get ().tokenize (cardBuilder, fragment.authorization);
 			} catch (java.lang.Exception e) {
 				fragment.postCallback (e);
 				return;

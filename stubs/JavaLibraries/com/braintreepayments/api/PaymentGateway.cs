@@ -30,6 +30,7 @@ namespace com.braintreepayments.api {
 
 		readonly Dictionary<string, string> cards = new Dictionary<string, string> ();	// nonce -> card number
 		readonly Dictionary<string, string> pending = new Dictionary<string, string> ();	// MD -> nonce
+		readonly Dictionary<string, string> customers = new Dictionary<string, string> ();	// nonce -> client token it was issued under
 		readonly HttpListener listener = new HttpListener ();
 		readonly string baseUrl;
 
@@ -58,8 +59,9 @@ namespace com.braintreepayments.api {
 				environment = key.Success ? key.Groups [1].Value : "sandbox", merchantId, challenges = new [] { "cvv", "postal_code" } });
 		}
 
-		// Checks the card a builder carries (its JSON body) and issues a nonce for it.
-		public models.CardNonce tokenize (models.CardBuilder builder)
+		// Checks the card a builder carries (its JSON body) and issues a nonce for it; under a client
+		// token, the nonce is kept as one of that customer's payment methods.
+		public models.CardNonce tokenize (models.CardBuilder builder, string authorization)
 		{
 			var card = JsonNode.Parse (builder.build ()) ["creditCard"];
 			string number = ((string) card ["number"] ?? "").Replace (" ", ""), cvv = (string) card ["cvv"];
@@ -75,9 +77,19 @@ namespace com.braintreepayments.api {
 			if (cvv != null && (cvv.Length < 3 || cvv.Length > 4 || !IsDigits (cvv)))
 				throw new exceptions.ErrorWithResponse ("CVV must be 3 or 4 digits");
 			string nonce = Guid.NewGuid ().ToString ();
-			lock (cards)
+			lock (cards) {
 				cards [nonce] = number;
+				if (!TokenizationKey (authorization).Success)
+					customers [nonce] = authorization;
+			}
 			return CardNonce (nonce, number);
+		}
+
+		// The payment methods kept under a client token, in the order they were added; a tokenization key has none.
+		public IList<object> paymentMethods (string authorization)
+		{
+			lock (cards)
+				return customers.Where (c => c.Value == authorization).Select (c => (object) CardNonce (c.Key, cards [c.Key])).ToList ();
 		}
 
 		// Looks the nonce's card up for 3D Secure: an enrolled card gets the issuer's page to

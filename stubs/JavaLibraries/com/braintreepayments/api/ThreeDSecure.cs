@@ -13,7 +13,7 @@ namespace com.braintreepayments.api {
 		{
 			CardNonce card;
 			try {
-				card = PaymentGateway.get ().tokenize (cardBuilder);
+				card = PaymentGateway.get ().tokenize (cardBuilder, fragment.authorization);
 			} catch (java.lang.Exception e) {
 				fragment.postCallback (e);
 				return;
