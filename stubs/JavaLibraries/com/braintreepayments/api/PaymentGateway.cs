@@ -1,6 +1,7 @@
 // Stands in for the payment gateway server, and for the card issuers' 3D Secure authentication
-// pages it sends the cardholder to: a plain in-process gateway. It tokenizes a card it has
-// checked into a nonce, looks a nonce up for 3D Secure (answering whether the card must be
+// pages it sends the cardholder to: a plain in-process gateway. It serves a merchant's
+// configuration, tokenizes a card it has checked into a nonce (kept as a saved payment method of
+// the client token's customer), looks a nonce up for 3D Secure (answering whether the card must be
 // authenticated), and serves the authentication pages over HTTP on the host setting (127.0.0.1).
 using System;
 using System.Collections.Generic;
