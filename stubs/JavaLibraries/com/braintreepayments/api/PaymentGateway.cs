@@ -1,14 +1,17 @@
 // Stands in for the payment gateway server, and for the card issuers' 3D Secure authentication
-// pages it sends the cardholder to: a plain in-process gateway. It tokenizes a card it has
-// checked into a nonce, looks a nonce up for 3D Secure (answering whether the card must be
+// pages it sends the cardholder to: a plain in-process gateway. It serves a merchant's
+// configuration, tokenizes a card it has checked into a nonce (kept as a saved payment method of
+// the client token's customer), looks a nonce up for 3D Secure (answering whether the card must be
 // authenticated), and serves the authentication pages over HTTP on the host setting (127.0.0.1).
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Text.Json;
 using System.Text.Json.Nodes;
+using System.Text.RegularExpressions;
 using System.Threading;
 
 namespace com.braintreepayments.api {
@@ -28,6 +31,7 @@ namespace com.braintreepayments.api {
 
 		readonly Dictionary<string, string> cards = new Dictionary<string, string> ();	// nonce -> card number
 		readonly Dictionary<string, string> pending = new Dictionary<string, string> ();	// MD -> nonce
+		readonly Dictionary<string, string> customers = new Dictionary<string, string> ();	// nonce -> client token it was issued under
 		readonly HttpListener listener = new HttpListener ();
 		readonly string baseUrl;
 
@@ -43,8 +47,22 @@ namespace com.braintreepayments.api {
 			new Thread (Serve) { IsBackground = true }.Start ();
 		}
 
-		// Checks the card a builder carries (its JSON body) and issues a nonce for it.
-		public models.CardNonce tokenize (models.CardBuilder builder)
+		// A tokenization key reads environment_id_merchantId; any other authorization is a client token.
+		static Match TokenizationKey (string authorization) => Regex.Match (authorization, "^([a-z]+)_[a-zA-Z0-9]+_([a-zA-Z0-9_]+)$");
+
+		// The merchant's configuration for an authorization, as JSON: a tokenization key names its
+		// environment and merchant; a client token is for the gateway's own sandbox merchant.
+		public string configuration (string authorization)
+		{
+			var key = TokenizationKey (authorization);
+			string merchantId = key.Success ? key.Groups [2].Value : "gateway_merchant";
+			return JsonSerializer.Serialize (new { clientApiUrl = baseUrl + "merchants/" + merchantId + "/client_api",
+				environment = key.Success ? key.Groups [1].Value : "sandbox", merchantId, challenges = new [] { "cvv", "postal_code" } });
+		}
+
+		// Checks the card a builder carries (its JSON body) and issues a nonce for it; under a client
+		// token, the nonce is kept as one of that customer's payment methods.
+		public models.CardNonce tokenize (models.CardBuilder builder, string authorization)
 		{
 			var card = JsonNode.Parse (builder.build ()) ["creditCard"];
 			string number = ((string) card ["number"] ?? "").Replace (" ", ""), cvv = (string) card ["cvv"];
@@ -60,9 +78,19 @@ namespace com.braintreepayments.api {
 			if (cvv != null && (cvv.Length < 3 || cvv.Length > 4 || !IsDigits (cvv)))
 				throw new exceptions.ErrorWithResponse ("CVV must be 3 or 4 digits");
 			string nonce = Guid.NewGuid ().ToString ();
-			lock (cards)
+			lock (cards) {
 				cards [nonce] = number;
+				if (!TokenizationKey (authorization).Success)
+					customers [nonce] = authorization;
+			}
 			return CardNonce (nonce, number);
+		}
+
+		// The payment methods kept under a client token, in the order they were added; a tokenization key has none.
+		public IList<object> paymentMethods (string authorization)
+		{
+			lock (cards)
+				return customers.Where (c => c.Value == authorization).Select (c => (object) CardNonce (c.Key, cards [c.Key])).ToList ();
 		}
 
 		// Looks the nonce's card up for 3D Secure: an enrolled card gets the issuer's page to
@@ -83,9 +111,17 @@ namespace com.braintreepayments.api {
 			return new models.ThreeDSecureLookup (CardNonce (nonce, number), baseUrl + "acs", md, baseUrl + "term", Convert.ToBase64String (Encoding.UTF8.GetBytes (md + ":" + amount)));
 		}
 
+		// Card brands by their numbers' leading digits (IIN ranges), named as the drop-in's payment method types.
+		static readonly (string name, string digits) [] brands = {
+			("Visa", "^4"), ("MasterCard", "^(5[1-5]|222[1-9]|22[3-9]|2[3-6]|27[01]|2720)"), ("American Express", "^3[47]"),
+			("Diners", "^3(0[0-59]|[689])"), ("JCB", "^35(2[89]|[3-8])"), ("Discover", "^6(011|5|4[4-9]|22(12[6-9]|1[3-9]|[2-8]|9[01]|92[0-5]))"),
+			("Maestro", "^(5018|5020|5038|5893|6304|6759|676[1-3])"),
+		};
+
 		static models.CardNonce CardNonce (string nonce, string number)
 		{
-			return new models.CardNonce (nonce, "ending in " + number.Substring (number.Length - 2), number [0] == '4' ? "Visa" : number [0] == '5' ? "MasterCard" : "Card");
+			string brand = brands.FirstOrDefault (b => Regex.IsMatch (number, b.digits)).name ?? "Card";
+			return new models.CardNonce (nonce, "ending in " + number.Substring (number.Length - 2), brand);
 		}
 
 		void Serve ()
